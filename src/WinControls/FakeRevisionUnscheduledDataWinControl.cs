@@ -1,0 +1,20 @@
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.UI.Common.WinControls;
+
+namespace IS.DaldeNia.UI.Revision.WinControls
+{
+    /// <summary>
+    /// Фейковый контрол для вывода данных об отдельном Job навигации по внеплановым ревизиям
+    /// </summary>
+    public class FakeRevisionUnscheduledDataWinControl : AbstractDataWinControl<RevisionUnscheduledView>
+    {
+        /// <summary>
+        /// Parameterless and empty; all display behavior comes from AbstractDataWinControl bound to
+        /// RevisionUnscheduledView.
+        /// </summary>
+        public FakeRevisionUnscheduledDataWinControl()             
+        {
+        }
+    }   
+  
+}

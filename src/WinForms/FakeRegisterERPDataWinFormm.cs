@@ -1,0 +1,15 @@
+using IS.DaldeNia.UI.Common.WinForms;
+
+namespace IS.DaldeNia.UI.Revision.WinForms
+{
+    /// <summary>
+    /// Fixes the form's data type to ERPPlanRegularView records.
+    /// </summary>
+    public class FakeRegisterERPDataWinFormm : AbstractDataWinForm<Core.Data.ERPPlanRegularView>
+    {
+        public FakeRegisterERPDataWinFormm()
+        {
+
+        }
+    }
+}
