@@ -14,6 +14,7 @@ using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common;
 using IS.DaldeNia.UI.Common.ViewModels;
 using IS.DaldeNia.UI.Common.WinControls;
+using IS.DaldeNia.UI.Common.WinForms;
 using IS.DaldeNia.UI.NSI.WinForms;
 using IS.DaldeNia.UI.Revision.ViewModels;
 using IS.DaldeNia.UI.Revision.Views;
@@ -485,5 +486,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         {   
             _viewModel.AddDeleteResult();
         }
+    }
+
+    /// <summary>
+    /// This non-generic intermediate class gives the form a closed base type to derive from.
+    /// </summary>
+    public class FakeRevisionScheduledEditWinForm : AbstractEditWinForm<RevisionScheduledView>
+    {
+        public FakeRevisionScheduledEditWinForm() { }
     }
 }

@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+
+namespace IS.DaldeNia.UI.Revision
+{
+    /// <summary>
+    /// The main window: a menu that opens each screen of the module in a window of its own.
+    /// </summary>
+    public class MainForm : Form
+    {
+        private readonly MenuStrip _menu = new MenuStrip();
+
+        public MainForm()
+        {
+            Text = "Проверки";
+            IsMdiContainer = true;
+            WindowState = FormWindowState.Maximized;
+            MainMenuStrip = _menu;
+            Controls.Add(_menu);
+        }
+
+        /// <summary>
+        /// Adds a menu item that opens the screen made by <paramref name="create"/>.
+        /// </summary>
+        private void AddScreen(string caption, Func<Control> create)
+        {
+            _menu.Items.Add(new ToolStripMenuItem(caption, null, (s, e) => OpenScreen(caption, create())));
+        }
+
+        /// <summary>
+        /// Shows a screen in a window inside the main window.
+        /// </summary>
+        public Form OpenScreen(string caption, Control screen)
+        {
+            if (screen == null)
+                return null;
+            var form = screen as Form ?? new Form { Text = caption, Width = 1000, Height = 650 };
+            if (form != screen)
+            {
+                screen.Dock = DockStyle.Fill;
+                form.Controls.Add(screen);
+            }
+            else
+                form.TopLevel = false;
+            form.MdiParent = this;
+            form.Show();
+            return form;
+        }
+    }
+}
