@@ -12,7 +12,7 @@ namespace IS.DaldeNia.UI.Revision.Views
         /// <summary>
         /// редактируемый административный материал
         /// </summary>
-        IExecutableForm<AdministrativeViolation> AdministrativeViolationEditWinForm { get; }
+        IExecutableForm<Core.Data.AdministrativeViolation> AdministrativeViolationEditWinForm { get; }
 
         /// <summary>
         /// редактируемое административное предписание
@@ -27,7 +27,7 @@ namespace IS.DaldeNia.UI.Revision.Views
         /// <summary>
         /// The view model argument is optional; callers may pass only the item.
         /// </summary>
-        void InitAdministrativeViolationControl(AdministrativeViolation item, RevisionViolationEditViewModel viewModel = null);
+        void InitAdministrativeViolationControl(Core.Data.AdministrativeViolation item, RevisionViolationEditViewModel viewModel = null);
         void InitAdministrativePrescriptionControl(AdministrativePrescription item, RevisionViolationEditViewModel viewModel = null);
 
         /// <summary>

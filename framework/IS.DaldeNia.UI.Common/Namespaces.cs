@@ -1,0 +1,16 @@
+// Namespaces the module imports that hold nothing it uses.
+namespace IS.DaldeNia.UI.Common.Help { public static class UiHelpNamespace { } }
+namespace IS.DaldeNia.UI.Common.DXHelper { public static class UiDXHelperNamespace { } }
+namespace IS.DaldeNia.UI.Common.Mediators { public static class UiMediatorsNamespace { } }
+namespace IS.DaldeNia.UI.Common.Constants { public static class UiConstantsNamespace { } }
+namespace IS.DaldeNia.UI.Common.Views { public static class UiViewsNamespace { } }
+namespace IS.DaldeNia.UI.Common.ViewModels.Presentation { public static class UiPresentationNamespace { } }
+namespace IS.DaldeNia.UI.Common.ViewModel { public static class UiViewModelNamespace { } }
+namespace IS.DaldeNia.UI.Common.ViewModel.Validator { public static class UiViewModelValidatorNamespace { } }
+namespace IS.DaldeNia.UI.Common.WinForms.ComponentModel { public static class UiComponentModelNamespace { } }
+namespace IS.DaldeNia.UI.Common.WinForms.ComponentModel.Validator { public static class UiComponentModelValidatorNamespace { } }
+namespace IS.DaldeNia.UI.NSI { public static class UiNsiNamespace { } }
+namespace IS.DaldeNia.UI.NSI.Views { public static class UiNsiViewsNamespace { } }
+namespace IS.DaldeNia.UI.NSI.ViewModels { public static class UiNsiViewModelsNamespace { } }
+namespace IS.DaldeNia.UI.NSI.WinForms.AutoNumericPenalty { public static class UiAutoNumericPenaltyNamespace { } }
+namespace IS.DaldeNia.UI.AdministrativeViolation.Views { public static class UiAdministrativeViolationViewsNamespace { } }

@@ -1,0 +1,118 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace IS.DaldeNia.UI.Common.WinControls
+{
+    /// <summary>A text field bound to a data property.</summary>
+    public class DataTextEdit : TextEdit
+    {
+    }
+
+    /// <summary>A lookup field bound to a data property.</summary>
+    public class DataLookUpEdit : LookUpEdit
+    {
+    }
+
+    /// <summary>A date field.</summary>
+    public class CurrentDateEdit : DateEdit
+    {
+    }
+
+    /// <summary>An INN field (its mask is set where it is used).</summary>
+    public class InnEdit : TextEdit
+    {
+    }
+
+    /// <summary>An OGRN field (its mask is set where it is used).</summary>
+    public class OgrnEdit : TextEdit
+    {
+    }
+
+    /// <summary>
+    /// A date with its time, or none (the box unticked); no range check.
+    /// </summary>
+    public class CurrentDateWithTimeEditWithoutValidation : XtraUserControl
+    {
+        private readonly DateTimePicker _picker;
+        private bool _updating;
+
+        public CurrentDateWithTimeEditWithoutValidation()
+        {
+            _picker = new DateTimePicker
+            {
+                Dock = DockStyle.Fill,
+                Format = DateTimePickerFormat.Custom,
+                CustomFormat = "dd.MM.yyyy HH:mm",
+                ShowCheckBox = true,
+                Checked = false
+            };
+            _picker.ValueChanged += (s, e) =>
+            {
+                if (!_updating)
+                    EditValueWithTimeChanged?.Invoke(this, EventArgs.Empty);
+            };
+            Controls.Add(_picker);
+            Height = _picker.Height;
+        }
+
+        public event EventHandler EditValueWithTimeChanged;
+
+        public object EditValueWithTime
+        {
+            get { return _picker.Checked ? (DateTime?)_picker.Value : null; }
+            set
+            {
+                _updating = true;
+                try
+                {
+                    var date = value as DateTime?;
+                    _picker.Checked = date.HasValue;
+                    if (date.HasValue)
+                        _picker.Value = date.Value;
+                }
+                finally
+                {
+                    _updating = false;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// An address as one string, edited in the address dialog its button opens.
+    /// </summary>
+    public class AddressControl : ButtonEdit
+    {
+        public AddressControl()
+        {
+            ButtonClick += (s, e) => EditAddress();
+            EditValueChanged += (s, e) => ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        public event EventHandler ValueChanged;
+
+        /// <summary>Address of a service through the public services portal.</summary>
+        public bool IsEPGU { get; set; }
+        /// <summary>Address of an object (not of a person).</summary>
+        public bool IsObject { get; set; }
+        /// <summary>Address of a person.</summary>
+        public bool IsPersonAddress { get; set; }
+
+        public object Value
+        {
+            get { return EditValue as string; }
+            set { EditValue = value as string; }
+        }
+
+        private void EditAddress()
+        {
+            if (!Enabled || Properties.ReadOnly)
+                return;
+            var address = new WinForms.AddressEditWiForm().Execute(Value, IsObject, IsPersonAddress) as string;
+            if (address != null)
+                Value = address;
+        }
+    }
+}
