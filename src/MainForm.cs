@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using IS.DaldeNia.Platform.DAL.Common;
 
 namespace IS.DaldeNia.UI.Revision
 {
@@ -12,9 +13,9 @@ namespace IS.DaldeNia.UI.Revision
 
         public MainForm()
         {
-            Text = "Проверки";
+            Text = "Проверки: " + Current.Inspectorate.Name;
             IsMdiContainer = true;
-            WindowState = FormWindowState.Maximized;
+            Size = new System.Drawing.Size(1250, 850);
             MainMenuStrip = _menu;
             Controls.Add(_menu);
         }
@@ -40,8 +41,6 @@ namespace IS.DaldeNia.UI.Revision
                 screen.Dock = DockStyle.Fill;
                 form.Controls.Add(screen);
             }
-            else
-                form.TopLevel = false;
             form.MdiParent = this;
             form.Show();
             return form;

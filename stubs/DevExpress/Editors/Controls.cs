@@ -222,6 +222,7 @@ namespace DevExpress.XtraEditors
         public XtraUserControl()
         {
             _appearance.Changed += (s, e) => _appearance.ApplyTo(this);
+            BindingRefresh.Watch(DataBindings);
         }
 
         public AppearanceObject Appearance { get { return _appearance; } }

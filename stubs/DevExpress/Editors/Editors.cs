@@ -24,12 +24,6 @@ namespace DevExpress.XtraEditors
         protected BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
-            // A cleared editor gives null, not DBNull (Mono's Binding would write DBNull into a DateTime? or string member).
-            DataBindings.CollectionChanged += (s, e) =>
-            {
-                var binding = e.Element as Binding;
-                if (binding != null && binding.PropertyName == "EditValue") binding.DataSourceNullValue = null;
-            };
             BindingRefresh.Watch(DataBindings);
         }
 
@@ -408,10 +402,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A button editor with a drop-down: the Combo button, F4 or Alt+Down open it.</summary>
+    /// <summary>A button editor with a drop-down (a borderless window under it): the Combo button, F4 or Alt+Down open it.</summary>
     public abstract class PopupBaseEdit : ButtonEdit
     {
-        private ToolStripDropDown _popup;
+        private Form _popup;
         private Control _popupControl;
 
         protected PopupBaseEdit()
@@ -421,7 +415,7 @@ namespace DevExpress.XtraEditors
 
         internal abstract Control CreatePopupControl();
 
-        /// <summary>Fills the drop-down from the current value and settings before it is shown.</summary>
+        /// <summary>Fills the drop-down from the current value and settings, and sizes it, before it is shown.</summary>
         internal abstract void PreparePopup(Control popupControl);
 
         internal bool IsPopupOpen
@@ -435,22 +429,24 @@ namespace DevExpress.XtraEditors
             if (_popup == null)
             {
                 _popupControl = CreatePopupControl();
-                var host = new ToolStripControlHost(_popupControl) { Margin = System.Windows.Forms.Padding.Empty, Padding = System.Windows.Forms.Padding.Empty, AutoSize = false };
-                _popup = new ToolStripDropDown { Padding = System.Windows.Forms.Padding.Empty, AutoClose = true };
-                _popup.Items.Add(host);
+                _popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual };
+                _popup.Controls.Add(_popupControl);
+                _popup.Deactivate += (s, e) => _popup.Hide();
             }
+            _popupControl.Dock = DockStyle.None;
             PreparePopup(_popupControl);
-            _popup.Items[0].Size = _popupControl.Size;
-            _popup.AutoSize = false;
-            _popup.Size = _popupControl.Size;
-            _popup.Show(this, new Point(0, Height));
+            var size = _popupControl.Size;
+            _popupControl.Dock = DockStyle.Fill;
+            _popup.Bounds = new Rectangle(PointToScreen(new Point(0, Height)), size);
+            _popup.Show(FindForm());
+            _popup.Activate();
             if (_popupControl.CanSelect) _popupControl.Focus();
             else _popupControl.SelectNextControl(null, true, true, true, false);
         }
 
         internal void ClosePopup()
         {
-            if (IsPopupOpen) _popup.Close();
+            if (IsPopupOpen) _popup.Hide();
             TextBox.Focus();
         }
 
@@ -547,15 +543,16 @@ namespace DevExpress.XtraEditors
         internal override Control CreateButtonControl(EditorButton button)
         {
             if (button.Kind != ButtonPredefines.Ellipsis) return base.CreateButtonControl(button);
-            var panel = new Panel();
-            var up = new Button { Text = "\u25B4", TabStop = false, FlatStyle = FlatStyle.System, Dock = DockStyle.Top };
-            var down = new Button { Text = "\u25BE", TabStop = false, FlatStyle = FlatStyle.System, Dock = DockStyle.Fill };
-            panel.Resize += (s, e) => up.Height = panel.Height / 2;
-            up.Click += (s, e) => { if (!Properties.ReadOnly) Spin(1); };
-            down.Click += (s, e) => { if (!Properties.ReadOnly) Spin(-1); };
-            panel.Controls.Add(down);
-            panel.Controls.Add(up);
-            return panel;
+            var spin = new Control();
+            spin.Paint += (s, e) =>
+            {
+                var half = spin.Height / 2;
+                ControlPaint.DrawScrollButton(e.Graphics, 0, 0, spin.Width, half, ScrollButton.Up, ButtonState.Normal);
+                ControlPaint.DrawScrollButton(e.Graphics, 0, half, spin.Width, spin.Height - half, ScrollButton.Down, ButtonState.Normal);
+            };
+            spin.Resize += (s, e) => spin.Invalidate();
+            spin.MouseDown += (s, e) => { if (!Properties.ReadOnly) Spin(e.Y < spin.Height / 2 ? 1 : -1); };
+            return spin;
         }
 
         internal override void OnInnerKeyDown(KeyEventArgs e)

@@ -1,6 +1,7 @@
-// Part of the DevExpress WinForms stand-in: Mono's Binding does not re-read a value when the BindingSource
-// it is bound to reports an item change (a view model or model raising PropertyChanged), so the stand-in's
-// bindable components re-read it themselves.
+// Part of the DevExpress WinForms stand-in: two gaps of Mono's Binding that the stand-in's bindable components
+// close for themselves. Mono does not re-read a value when the BindingSource it is bound to reports an item change
+// (a view model or model raising PropertyChanged), and it writes a null control value back as DBNull, which a
+// string, DateTime? or entity member cannot take.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -8,7 +9,7 @@ namespace DevExpress.Utils
 {
     internal static class BindingRefresh
     {
-        /// <summary>Makes every binding added to the collection re-read its value when its source reports a change.</summary>
+        /// <summary>Makes every binding added to the collection write null as null and re-read its value when its source reports a change.</summary>
         internal static void Watch(ControlBindingsCollection bindings)
         {
             bindings.CollectionChanged += (s, e) =>
@@ -20,6 +21,7 @@ namespace DevExpress.Utils
 
         private static void Attach(Binding binding)
         {
+            binding.DataSourceNullValue = null;
             var list = binding.DataSource as IBindingList;
             if (list == null) return;
             list.ListChanged += (s, e) =>
