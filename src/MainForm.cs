@@ -18,6 +18,11 @@ namespace IS.DaldeNia.UI.Revision
             Size = new System.Drawing.Size(1250, 850);
             MainMenuStrip = _menu;
             Controls.Add(_menu);
+            AddScreen("Планы проверок", () => new WinForms.RegisterRevisionPlanDataWinForm());
+            AddScreen("Плановые проверки", WinControls.RegisterRevisionSearchWinControl.Scheduled);
+            AddScreen("Внеплановые проверки", WinControls.RegisterRevisionSearchWinControl.Unscheduled);
+            AddScreen("Проверки лица", WinControls.RevisionPersonDataWinControl.SelectPerson);
+            AddScreen("Показатели эффективности", () => { var c = new WinForms.RevisionEfficiencyEstimationDataWinControl(); c.ViewModel = new ViewModels.RevisionEfficiencyEstimationDataViewModel(c); return c; });
         }
 
         /// <summary>

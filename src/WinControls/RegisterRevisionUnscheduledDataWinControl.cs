@@ -62,7 +62,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
         /// <summary>
         /// Форма редактирования для грида
         /// </summary>
-        public IExecutableForm<RevisionUnscheduledView> EditForm { get { return null; } }
+        public IExecutableForm<RevisionUnscheduledView> EditForm { get { return new RevisionUnscheduledEditWinForm(); } }
 
         private void gvData_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
         {

@@ -47,6 +47,11 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             return column;
         }
 
+        public override IExecutableForm<RevisionPlan> EditForm
+        {
+            get { return new RevisionPlanEditWinForm(); }
+        }
+
         protected override IDataViewModel CreateDataViewModel(DataFormExecuteType executeType, params object[] properties)
         {
             var viewModel = new RevisionPlanDataViewModel(executeType, this);

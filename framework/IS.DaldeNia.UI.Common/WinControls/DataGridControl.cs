@@ -86,6 +86,12 @@ namespace IS.DaldeNia.UI.Common.WinControls
             if (_view == null || _viewModel == null)
                 return;
             var current = _viewModel.DataCollection.CurrentItem;
+            if (current == null)
+            {
+                // The grid keeps a row focused: the view model follows it.
+                OnFocusedRowChanged(sender, e);
+                return;
+            }
             for (var rowHandle = 0; rowHandle < _viewModel.DataCollection.Count; rowHandle++)
             {
                 if (_view.GetRow(rowHandle) == current && current != null)

@@ -24,6 +24,9 @@ namespace DevExpress.XtraLayout
         /// <summary>Items no higher than this keep their control's height when their row grows.</summary>
         private const int SingleLineHeight = 30;
 
+        /// <summary>How much shorter than designed the layout may be without scrolling.</summary>
+        private const int ShrinkTolerance = 3;
+
         private readonly OptionsCustomizationForm _optionsCustomizationForm = new OptionsCustomizationForm();
         private readonly List<Caption> _captions = new List<Caption>();
         private readonly List<Rectangle> _frames = new List<Rectangle>();
@@ -35,6 +38,8 @@ namespace DevExpress.XtraLayout
         public LayoutControl()
         {
             AutoScroll = true;
+            // The layout paints its own face and does not take its parent's back colour.
+            BackColor = SystemColors.Control;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
 
@@ -163,7 +168,8 @@ namespace DevExpress.XtraLayout
                         PlaceItem(p, rect);
                 }
                 ApplyEnabled(_root, true, false);
-                AutoScrollMinSize = new Size(designedWidth, shownHeight + extra);
+                // Items give up a few pixels of their padding before the layout scrolls.
+                AutoScrollMinSize = new Size(designedWidth, shownHeight - client.Height <= ShrinkTolerance ? 0 : shownHeight + extra);
             }
             finally
             {
@@ -267,7 +273,7 @@ namespace DevExpress.XtraLayout
             if (item.TextVisible && !string.IsNullOrEmpty(item.Text))
             {
                 var textSize = item.TextSize;
-                if (textSize.Width <= 0 || textSize.Height <= 0)
+                if (textSize.Width <= 0 || textSize.Height <= 0 || item.TextAlignMode == TextAlignModeItem.AutoSize)
                     textSize = TextRenderer.MeasureText(item.Text, Font);
                 if (item.TextLocation == Locations.Top)
                 {
