@@ -212,6 +212,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         public void RefreshInspectorate(Inspectorate inspectorate)
 		{
 			this.Inspectorate = inspectorate;
+			OnPropertyChanged(() => Inspectorate);
 			this.RefreshCollection();
         }
 

@@ -164,6 +164,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                     }
                 }
             }
+
+            CheckFias();
         }
 
         protected override void ReloadAndFill(RevisionUnscheduledView item)

@@ -14,7 +14,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
     /// </summary>
     public class CancellationReasonWinForm : AbstractEditWinForm<Core.Data.Revision>
     {
-        private readonly CheckEdit ceIsCancelled = new CheckEdit { Text = "Проверка отменена", Location = new Point(10, 10), Width = 300 };
+        private readonly CheckEdit ceIsCancelled = new CheckEdit { Properties = { Caption = "Проверка отменена" }, Location = new Point(10, 10), Size = new Size(300, 22) };
         private readonly MemoEdit teCancellationReasons = new MemoEdit { Location = new Point(10, 58), Size = new Size(460, 110) };
         private readonly EditFormButtonsControl editFormButtonsControl1 = new EditFormButtonsControl { Dock = DockStyle.Bottom };
         private readonly BindingSource viewModelBindingSource = new BindingSource();

@@ -21,8 +21,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         private readonly DataTextEdit teControlAuthorityName = new DataTextEdit();
         private readonly DataTextEdit teControlAuthorityOgrn = new DataTextEdit();
         private readonly DataTextEdit teFunctionNumber = new DataTextEdit();
-        private readonly CheckEdit ceIsApproved = new CheckEdit { Text = "План утвержден прокуратурой" };
-        private readonly CheckEdit ceIsSended = new CheckEdit { Text = "План отправлен во ФГИС ЕРП" };
+        private readonly CheckEdit ceIsApproved = new CheckEdit();
+        private readonly CheckEdit ceIsSended = new CheckEdit();
         private readonly MemoEdit meComment = new MemoEdit();
         private readonly EditFormButtonsControl editFormButtonsControl1 = new EditFormButtonsControl { Dock = DockStyle.Bottom };
         private readonly BindingSource modelBindingSource = new BindingSource();
@@ -31,7 +31,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         public RevisionPlanEditWinForm()
         {
             Text = "План проверок";
-            ClientSize = new Size(560, 345);
+            ClientSize = new Size(580, 345);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = MaximizeBox = false;
             modelBindingSource.DataSource = typeof(RevisionPlan);
@@ -47,6 +47,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             AddField(null, ceIsSended, "IsSended", ref top);
             AddField("Комментарий", meComment, "Comment", ref top);
             meComment.Height = 60;
+            ceIsApproved.Properties.Caption = "План утвержден прокуратурой";
+            ceIsSended.Properties.Caption = "План отправлен во ФГИС ЕРП";
             teInspector.Properties.ReadOnly = true;
             ceIsSended.Properties.ReadOnly = true;
             teControlAuthorityOgrn.Properties.MaxLength = 13;
@@ -61,8 +63,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         private void AddField(string caption, BaseEdit editor, string dataMember, ref int top)
         {
             if (caption != null)
-                Controls.Add(new LabelControl { Text = caption, Location = new Point(10, top), Size = new Size(225, 20) });
-            editor.Location = new Point(240, top);
+                Controls.Add(new LabelControl { Text = caption, Location = new Point(10, top), Size = new Size(250, 20) });
+            editor.Location = new Point(265, top);
             editor.Size = new Size(305, 20);
             editor.DataBindings.Add(new Binding("EditValue", modelBindingSource, dataMember, true, DataSourceUpdateMode.OnPropertyChanged));
             editor.DataBindings.Add(new Binding("Enabled", viewModelBindingSource, "IsEnabled", true));

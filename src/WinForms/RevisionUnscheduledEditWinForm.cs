@@ -503,6 +503,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
                 {
                     _viewModel.WriteERPPersonName();
                 }
+                modelBindingSource.ResetBindings(false);
             }
         }
 

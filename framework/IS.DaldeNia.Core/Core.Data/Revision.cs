@@ -145,6 +145,12 @@ namespace IS.DaldeNia.Core.Data
         public string ControlAuthorityName { get; set; }
         public string ControlAuthorityOgrn { get; set; }
         public string FunctionNumber { get; set; }
+
+        /// <summary>The plan as its field shows it: the year and the ERP number.</summary>
+        public override string ToString()
+        {
+            return (Year + " " + Number).Trim();
+        }
     }
 
     /// <summary>

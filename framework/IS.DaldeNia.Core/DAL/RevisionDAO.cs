@@ -248,12 +248,12 @@ namespace IS.DaldeNia.DAL.Revision
 
         public RevisionEfficiencyEstimationDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
-        /// <summary>Indicators of the inspectorate; with none chosen, those of the main one (zeroInspectorate).</summary>
+        /// <summary>Indicators of the inspectorate in index order (3.1, 3.1.1, 3.1.2, 3.1.14, 3.3); with none chosen, those of the main one (zeroInspectorate).</summary>
         public List<RevisionEfficiencyEstimation> GetAll(Inspectorate inspectorate, Inspectorate zeroInspectorate)
         {
             var inspectorateId = (inspectorate ?? zeroInspectorate)?.Id;
             return Find("WHERE Inspectorate_Id = @inspectorateId", new { inspectorateId })
-                .OrderBy(x => x.Index.Split('.').Length).ThenBy(x => x.Index).ToList();
+                .OrderBy(x => string.Join(".", x.Index.Split('.').Select(n => n.PadLeft(4, '0')))).ToList();
         }
 
         /// <summary>The indicator of the inspectorate (of the main one when it is null).</summary>

@@ -87,15 +87,15 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.WinForms
         where TItem : DomainObject, new()
         where TDAO : BaseDAO<TItem>
     {
-        private readonly TextBox _teNumber = new TextBox { Location = new Point(150, 12), Width = 250 };
-        private readonly DateTimePicker _deDate = new DateTimePicker { Location = new Point(150, 44), Width = 150, Format = DateTimePickerFormat.Short, ShowCheckBox = true };
+        private readonly TextBox _teNumber = new TextBox { Location = new Point(175, 12), Width = 250 };
+        private readonly DateTimePicker _deDate = new DateTimePicker { Location = new Point(175, 44), Width = 150, Format = DateTimePickerFormat.Short, ShowCheckBox = true };
         private readonly EditFormButtonsControl _buttons = new EditFormButtonsControl { Dock = DockStyle.Bottom };
         private AdministrativeDocumentEditViewModel<TItem, TDAO> _viewModel;
 
         protected AdministrativeDocumentEditWinForm(string caption, string numberCaption)
         {
             Text = caption;
-            ClientSize = new Size(420, 120);
+            ClientSize = new Size(440, 120);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MinimizeBox = false;
             MaximizeBox = false;

@@ -350,7 +350,7 @@ namespace DevExpress.XtraEditors
             {
                 var control = CreateButtonControl(buttons[i]);
                 control.Dock = buttons[i].IsLeft ? DockStyle.Left : DockStyle.Right;
-                control.Width = buttons[i].Width > 0 ? buttons[i].Width : 18;
+                control.Width = buttons[i].Width > 0 ? buttons[i].Width : Math.Max(18, TextRenderer.MeasureText(buttons[i].Glyph ?? string.Empty, Font).Width + 8);
                 control.Enabled = buttons[i].Enabled;
                 SetToolTip(control, buttons[i].ToolTip);
                 _buttonControls.Add(control);

@@ -150,7 +150,9 @@ namespace DevExpress.XtraLayout
                 extra = 0;
 
             Func<int, int> x = v => (int)Math.Round(v * scaleX);
-            Func<int, int> y = v => MapY(gaps, v) + (v > stretchLine ? extra : 0);
+            // Items give up a few pixels of their padding before the layout scrolls.
+            var scaleY = shownHeight > client.Height && shownHeight - client.Height <= ShrinkTolerance ? client.Height / (double)shownHeight : 1.0;
+            Func<int, int> y = v => (int)((MapY(gaps, v) + (v > stretchLine ? extra : 0)) * scaleY);
             var scroll = AutoScrollPosition;
 
             _captions.Clear();
@@ -168,8 +170,7 @@ namespace DevExpress.XtraLayout
                         PlaceItem(p, rect);
                 }
                 ApplyEnabled(_root, true, false);
-                // Items give up a few pixels of their padding before the layout scrolls.
-                AutoScrollMinSize = new Size(designedWidth, shownHeight - client.Height <= ShrinkTolerance ? 0 : shownHeight + extra);
+                AutoScrollMinSize = new Size(designedWidth, y(_root.Location.Y + _root.Size.Height));
             }
             finally
             {
