@@ -28,7 +28,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             tabs.TabPages.Add(Page("Плановые проверки", scheduled));
             tabs.TabPages.Add(Page("Внеплановые проверки", unscheduled));
             Controls.Add(tabs);
-            Controls.Add(new LabelControl { Text = person.Name, Dock = DockStyle.Top, Padding = new Padding(4) });
+            Controls.Add(new LabelControl { Text = person.Name, Dock = DockStyle.Top, Height = 24, Padding = new Padding(4) });
         }
 
         /// <summary>

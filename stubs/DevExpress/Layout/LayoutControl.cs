@@ -107,6 +107,8 @@ namespace DevExpress.XtraLayout
             _inLayout = true;
             try
             {
+                // A layout shown later (on a tab page) gets its binding context only now.
+                GiveBindingContext(_root);
                 ArrangeItems();
             }
             finally

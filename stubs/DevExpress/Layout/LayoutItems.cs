@@ -153,7 +153,15 @@ namespace DevExpress.XtraLayout
 
         public ControlBindingsCollection DataBindings
         {
-            get { return _dataBindings ?? (_dataBindings = new ControlBindingsCollection(this)); }
+            get
+            {
+                if (_dataBindings == null)
+                {
+                    _dataBindings = new ControlBindingsCollection(this);
+                    BindingRefresh.Watch(_dataBindings);
+                }
+                return _dataBindings;
+            }
         }
 
         /// <summary>Given by the layout control; binds the item's bindings in it.</summary>
