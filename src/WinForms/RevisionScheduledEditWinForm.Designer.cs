@@ -42,6 +42,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         {
             if (!ceIsCancelled.Checked)
                 teCancellationReasons.EditValue = null;
+            teCancellationReasons.Enabled = ceIsCancelled.Checked;
         }
 
         private void btnPrint_Click(object sender, System.EventArgs e)

@@ -559,6 +559,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             {
                 teCancellationReasons.EditValue = null;
             }
+            teCancellationReasons.Enabled = ceIsCancelled.Checked;
         }
 
         /// <summary>

@@ -120,10 +120,10 @@ namespace IS.DaldeNia.Platform.Common
 
     public static class DateTimeExtensions
     {
-        /// <summary>The last moment of the day of date; null stays null.</summary>
+        /// <summary>The last moment (to the microsecond that PostgreSQL keeps) of the day of date; null stays null.</summary>
         public static DateTime? EndOfDay(this DateTime? date)
         {
-            return date?.Date.AddDays(1).AddTicks(-1);
+            return date?.Date.AddDays(1).AddTicks(-10);
         }
     }
 }
