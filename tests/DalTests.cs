@@ -90,6 +90,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
             var found = dao.Search(Main, new DateTime(1995, 1, 1), Platform.Common.DateTimeExtensions.EndOfDay(endOfJune));
             Assert.Equal(new[] { inPlan.Id, outOfPlan.Id }, found.Select(x => x.Id).OrderBy(x => x));
             Assert.Equal(new[] { inPlan.Id }, dao.Search(Main, new DateTime(1995, 1, 1), new DateTime(1995, 12, 31), plan).Select(x => x.Id));
+            Assert.Equal(new[] { inPlan.Id }, dao.Search(Main, null, null, plan).Select(x => x.Id));
             Assert.Equal(new[] { otherInspectorate.Id }, dao.Search(Other, new DateTime(1995, 1, 1), new DateTime(1995, 12, 31)).Select(x => x.Id));
             Assert.Equal(4, dao.Search(null, new DateTime(1995, 1, 1), new DateTime(1996, 12, 31)).Count);
             Assert.Equal(new[] { unscheduled.Id },

@@ -94,7 +94,7 @@ namespace IS.DaldeNia.DAL.Revision
         public List<RevisionScheduledView> Search(Inspectorate inspectorate, DateTime? beginDate, DateTime? endDate, RevisionPlan revisionPlan = null)
         {
             return Find(@"WHERE (@inspectorateId IS NULL OR Inspectorate_Id = @inspectorateId)
-                          AND (@beginDate IS NULL OR StartDate >= @beginDate) AND (@endDate IS NULL OR StartDate <= @endDate)
+                          AND (CAST(@beginDate AS timestamp) IS NULL OR StartDate >= @beginDate) AND (CAST(@endDate AS timestamp) IS NULL OR StartDate <= @endDate)
                           AND (@planId IS NULL OR RevisionPlan_Id = @planId)",
                 new { inspectorateId = inspectorate?.Id, beginDate, endDate, planId = revisionPlan?.Id });
         }
@@ -139,7 +139,7 @@ namespace IS.DaldeNia.DAL.Revision
         public List<RevisionUnscheduledView> Search(Inspectorate inspectorate, DateTime? beginDate, DateTime? endDate)
         {
             return Find(@"WHERE (@inspectorateId IS NULL OR Inspectorate_Id = @inspectorateId)
-                          AND (@beginDate IS NULL OR StartDate >= @beginDate) AND (@endDate IS NULL OR StartDate <= @endDate)",
+                          AND (CAST(@beginDate AS timestamp) IS NULL OR StartDate >= @beginDate) AND (CAST(@endDate AS timestamp) IS NULL OR StartDate <= @endDate)",
                 new { inspectorateId = inspectorate?.Id, beginDate, endDate });
         }
 

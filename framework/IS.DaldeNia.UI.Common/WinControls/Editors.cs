@@ -87,7 +87,14 @@ namespace IS.DaldeNia.UI.Common.WinControls
     {
         public AddressControl()
         {
-            ButtonClick += (s, e) => EditAddress();
+            // The Delete button clears the address; the others edit it.
+            ButtonClick += (s, e) =>
+            {
+                if (e.Button.Kind != DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
+                    EditAddress();
+                else if (Enabled && !Properties.ReadOnly)
+                    Value = null;
+            };
             EditValueChanged += (s, e) => ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 

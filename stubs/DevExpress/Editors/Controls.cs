@@ -67,6 +67,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : BaseStyleControl
     {
         private LabelAutoSizeMode _autoSizeMode;
+        private int _fittedWidth;
 
         public LabelControl()
         {
@@ -78,7 +79,7 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return _autoSizeMode; }
-            set { _autoSizeMode = value; FitHeight(); }
+            set { _autoSizeMode = value; _fittedWidth = 0; FitHeight(); }
         }
 
         private TextFormatFlags Flags
@@ -93,7 +94,9 @@ namespace DevExpress.XtraEditors
 
         private void FitHeight()
         {
-            if (_autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            // Fitted once per width: a container that sets another height (a layout) keeps it.
+            if (_autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0 || Width == _fittedWidth) return;
+            _fittedWidth = Width;
             var size = TextRenderer.MeasureText(Text ?? string.Empty, Font, new Size(Width, int.MaxValue), Flags);
             if (size.Height != Height) Height = size.Height;
         }
@@ -101,6 +104,7 @@ namespace DevExpress.XtraEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            _fittedWidth = 0;
             FitHeight();
             Invalidate();
         }
@@ -114,6 +118,7 @@ namespace DevExpress.XtraEditors
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
+            _fittedWidth = 0;
             FitHeight();
         }
 

@@ -61,6 +61,7 @@ namespace DevExpress.XtraEditors
                 _inner = value;
                 _inner.Dock = DockStyle.Fill;
                 _inner.Validated += (s, e) => ShowValue();
+                _inner.Click += (s, e) => OnClick(e);
                 // Mono shrinks a multi-line TextBox to one line when its handle is made; docking again restores it.
                 _inner.HandleCreated += (s, e) => _inner.BeginInvoke((MethodInvoker)(() => PerformLayout()));
                 Controls.Add(_inner);
@@ -372,7 +373,11 @@ namespace DevExpress.XtraEditors
                 Padding = System.Windows.Forms.Padding.Empty,
                 Margin = System.Windows.Forms.Padding.Empty
             };
-            control.Click += (s, e) => PerformButtonClick(button);
+            control.Click += (s, e) =>
+            {
+                PerformButtonClick(button);
+                OnClick(e);
+            };
             return control;
         }
 
