@@ -1,3 +1,4 @@
+// Part of the Excel stand-in (Microsoft Excel interop): the reference-style enum that Application.ReferenceStyle takes.
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
