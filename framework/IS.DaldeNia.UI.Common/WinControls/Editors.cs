@@ -113,6 +113,15 @@ namespace IS.DaldeNia.UI.Common.WinControls
             set { EditValue = value as string; }
         }
 
+        /// <summary>The address shows read-only even where the text editor is hidden: it is edited through the dialog.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            foreach (Control control in Controls)
+                if (control is TextBox)
+                    control.Visible = true;
+        }
+
         private void EditAddress()
         {
             if (!Enabled || Properties.ReadOnly)
