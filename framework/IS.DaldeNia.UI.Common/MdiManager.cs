@@ -17,13 +17,12 @@ namespace IS.DaldeNia.UI.Common
         public static MessageBoxResult ShowMessage(string message, string caption, MessageBoxButton button, MessageBoxImage image)
         {
             // The WPF enums have the numeric values of their WinForms counterparts.
-            return (MessageBoxResult)System.Windows.Forms.MessageBox.Show(message, caption ?? string.Empty, (MessageBoxButtons)button, (MessageBoxIcon)image);
+            return (MessageBoxResult)System.Windows.Forms.MessageBox.Show(message, caption, (MessageBoxButtons)button, (MessageBoxIcon)image);
         }
 
         public static void ShowMessage(string message, Exception ex)
         {
-            var text = ex == null ? message : message + Environment.NewLine + ex.Message;
-            System.Windows.Forms.MessageBox.Show(text, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            System.Windows.Forms.MessageBox.Show(message + Environment.NewLine + ex.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>

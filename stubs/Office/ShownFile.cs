@@ -3,6 +3,7 @@
 namespace Microsoft.Office.Interop
 {
     using System;
+    using System.Collections.Generic;
     using System.IO;
 
     /// <summary>
@@ -11,28 +12,24 @@ namespace Microsoft.Office.Interop
     internal static class ShownFile
     {
         /// <summary>
-        /// Новый путь для документа: {temp}/DaldeNia/{name}_{дата и время}.{extension}.
+        /// Записать каждый документ в новый файл {temp}/DaldeNia/{name}_{дата и время}{extension} и сообщить, где он лежит.
         /// </summary>
-        public static string NewPath(string name, string extension)
+        public static void Show<T>(IEnumerable<T> documents, string extension, Func<T, string> name, Action<T, string> saveAs)
         {
             var folder = Path.Combine(Path.GetTempPath(), "DaldeNia");
             Directory.CreateDirectory(folder);
-            var stem = Path.Combine(folder, string.Format("{0}_{1:yyyyMMdd_HHmmss}", name, DateTime.Now));
-            var path = stem + extension;
-            for (var i = 2; File.Exists(path); i++)
+            foreach (var document in documents)
             {
-                path = string.Format("{0}_{1}{2}", stem, i, extension);
+                var stem = Path.Combine(folder, string.Format("{0}_{1:yyyyMMdd_HHmmss}", name(document), DateTime.Now));
+                var path = stem + extension;
+                for (var i = 2; File.Exists(path); i++)
+                {
+                    path = string.Format("{0}_{1}{2}", stem, i, extension);
+                }
+
+                saveAs(document, path);
+                Console.WriteLine("Документ сохранён: {0}", path);
             }
-
-            return path;
-        }
-
-        /// <summary>
-        /// Сообщить, где лежит документ.
-        /// </summary>
-        public static void Tell(string path)
-        {
-            Console.WriteLine("Документ сохранён: {0}", path);
         }
     }
 }

@@ -50,11 +50,6 @@ namespace System.Windows.Data
             get { return _currentPosition >= 0 && _currentPosition < _list.Count ? _list[_currentPosition] : null; }
         }
 
-        public int CurrentPosition
-        {
-            get { return _currentPosition; }
-        }
-
         public bool MoveCurrentTo(object item)
         {
             return MoveCurrentToPosition(item == null ? -1 : _list.IndexOf(item));

@@ -15,10 +15,6 @@ namespace IS.DaldeNia.DAL.Common
     {
         public UnitOfWork _unitOfWork;
 
-        public BaseDAO() : this(new UnitOfWork(false))
-        {
-        }
-
         public BaseDAO(UnitOfWork unitOfWork)
         {
             _unitOfWork = unitOfWork;

@@ -8,8 +8,6 @@ namespace IS.DaldeNia.DAL.Common
 {
     public class OptionDAO : BaseDAO<Option>
     {
-        public OptionDAO() { }
-
         public OptionDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         /// <summary>The option of this type set for the inspectorate.</summary>
@@ -24,16 +22,12 @@ namespace IS.DaldeNia.DAL.NSI
 {
     public class AbbreviationDAO : BaseDAO<Abbreviation>
     {
-        public AbbreviationDAO() { }
-
         public AbbreviationDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     /// <summary>Persons, read as PersonViewPlatform rows (with their group) from the view PersonView.</summary>
     public class PersonViewDAO : BaseDAO<PersonViewPlatform>
     {
-        public PersonViewDAO() { }
-
         public PersonViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "PersonView"; } }
@@ -47,8 +41,6 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 {
     public class AdministrativeViolationDAO : BaseDAO<Core.Data.AdministrativeViolation>
     {
-        public AdministrativeViolationDAO() { }
-
         public AdministrativeViolationDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         /// <summary>The protocol drawn up from the revision violation, if any.</summary>
@@ -60,8 +52,6 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
     public class AdministrativePrescriptionDAO : BaseDAO<AdministrativePrescription>
     {
-        public AdministrativePrescriptionDAO() { }
-
         public AdministrativePrescriptionDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         /// <summary>The prescription issued on the revision violation, if any.</summary>
@@ -73,8 +63,6 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
     public class AdministrativeViolationViewDAO : BaseDAO<AdministrativeViolationView>
     {
-        public AdministrativeViolationViewDAO() { }
-
         public AdministrativeViolationViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "AdministrativeViolationView"; } }
@@ -90,8 +78,6 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
     public class AdministrationViolationDecisionDAO : BaseDAO<AdministrationViolationDecision>
     {
-        public AdministrationViolationDecisionDAO() { }
-
         public AdministrationViolationDecisionDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         /// <summary>Decisions taken by the inspectorate's inspectors (all when the id is null).</summary>
@@ -104,8 +90,6 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
 
     public class AdministrativeAdmonishmentViewDAO : BaseDAO<AdministrativeAdmonishmentView>
     {
-        public AdministrativeAdmonishmentViewDAO() { }
-
         public AdministrativeAdmonishmentViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "AdministrativeAdmonishment"; } }

@@ -11,8 +11,6 @@ namespace IS.DaldeNia.DAL.Revision
 {
     public class RevisionPlanDAO : BaseDAO<RevisionPlan>
     {
-        public RevisionPlanDAO() { }
-
         public RevisionPlanDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         public override List<RevisionPlan> GetAll()
@@ -61,8 +59,6 @@ namespace IS.DaldeNia.DAL.Revision
 
     public class RevisionPlanViewDAO : BaseDAO<RevisionPlanView>
     {
-        public RevisionPlanViewDAO() { }
-
         public RevisionPlanViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "RevisionPlanView"; } }
@@ -79,8 +75,6 @@ namespace IS.DaldeNia.DAL.Revision
 
     public class RevisionScheduledViewDAO : BaseDAO<RevisionScheduledView>
     {
-        public RevisionScheduledViewDAO() { }
-
         public RevisionScheduledViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "RevisionScheduledView"; } }
@@ -127,8 +121,6 @@ namespace IS.DaldeNia.DAL.Revision
 
     public class RevisionUnscheduledViewDAO : BaseDAO<RevisionUnscheduledView>
     {
-        public RevisionUnscheduledViewDAO() { }
-
         public RevisionUnscheduledViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "RevisionUnscheduledView"; } }
@@ -151,15 +143,11 @@ namespace IS.DaldeNia.DAL.Revision
 
     public class RevisionDAO : BaseDAO<Core.Data.Revision>
     {
-        public RevisionDAO() { }
-
         public RevisionDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionResultDAO : BaseDAO<RevisionResult>
     {
-        public RevisionResultDAO() { }
-
         public RevisionResultDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         /// <summary>The result leaves its inspection now and the database on SaveChanges.</summary>
@@ -172,8 +160,6 @@ namespace IS.DaldeNia.DAL.Revision
 
     public class RevisionViolationDAO : BaseDAO<RevisionViolation>
     {
-        public RevisionViolationDAO() { }
-
         public RevisionViolationDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         /// <summary>Violations of the result, by number.</summary>
@@ -194,8 +180,6 @@ namespace IS.DaldeNia.DAL.Revision
     /// <summary>A dictionary: rows with a Name.</summary>
     public class NamedDAO<T> : BaseDAO<T> where T : DomainObject, new()
     {
-        public NamedDAO() { }
-
         public NamedDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         public T GetByName(string name)
@@ -206,45 +190,37 @@ namespace IS.DaldeNia.DAL.Revision
 
     public class RevisionTypeDAO : NamedDAO<RevisionType>
     {
-        public RevisionTypeDAO() { }
         public RevisionTypeDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionRegisterStateDAO : NamedDAO<RevisionRegisterState>
     {
-        public RevisionRegisterStateDAO() { }
         public RevisionRegisterStateDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionNotificationTypeDAO : NamedDAO<RevisionNotificationType>
     {
-        public RevisionNotificationTypeDAO() { }
         public RevisionNotificationTypeDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionFoundationDAO : NamedDAO<RevisionFoundation>
     {
-        public RevisionFoundationDAO() { }
         public RevisionFoundationDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionLawDAO : NamedDAO<RevisionLaw>
     {
-        public RevisionLawDAO() { }
         public RevisionLawDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionPersonTypeDAO : NamedDAO<RevisionPersonType>
     {
-        public RevisionPersonTypeDAO() { }
         public RevisionPersonTypeDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 
     public class RevisionEfficiencyEstimationDAO : BaseDAO<RevisionEfficiencyEstimation>
     {
         private const string ZeroInspectorateId = "(SELECT Id FROM Inspectorate WHERE Code = 0)";
-
-        public RevisionEfficiencyEstimationDAO() { }
 
         public RevisionEfficiencyEstimationDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 

@@ -1,4 +1,3 @@
-using System;
 using System.Configuration;
 using System.Linq;
 using IS.DaldeNia.DAL.Common;
@@ -23,8 +22,6 @@ namespace IS.DaldeNia.Platform.DAL.Common
                 {
                     var id = long.Parse(ConfigurationManager.AppSettings["InspectorId"]);
                     inspector = new InspectorDAO(new UnitOfWork(true)).GetById(id);
-                    if (inspector == null)
-                        throw new InvalidOperationException($"Инспектор {id} (настройка InspectorId) не найден.");
                 }
                 return inspector;
             }
@@ -57,8 +54,6 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
     public class InspectorateDAO : BaseDAO<Inspectorate>
     {
-        public InspectorateDAO() { }
-
         public InspectorateDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         public override System.Collections.Generic.List<Inspectorate> GetAll()
@@ -75,8 +70,6 @@ namespace IS.DaldeNia.Platform.DAL.Common
 
     public class InspectorDAO : BaseDAO<Inspector>
     {
-        public InspectorDAO() { }
-
         public InspectorDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
     }
 }

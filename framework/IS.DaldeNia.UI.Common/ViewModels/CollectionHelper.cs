@@ -24,8 +24,6 @@ namespace IS.DaldeNia.UI.Common.ViewModels
 
         internal static object Find(IList source, object item)
         {
-            if (item == null)
-                return null;
             var domainObject = item as DomainObject;
             if (domainObject == null)
                 return source.Contains(item) ? item : null;

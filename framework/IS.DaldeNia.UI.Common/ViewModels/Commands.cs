@@ -17,21 +17,16 @@ namespace IS.DaldeNia.UI.Common.ViewModels
             _execute = execute;
         }
 
-        public event EventHandler CanExecuteChanged;
+        public event EventHandler CanExecuteChanged { add { } remove { } }
 
         public bool CanExecute(object parameter)
         {
-            return _execute != null;
+            return true;
         }
 
         public void Execute(object parameter)
         {
-            _execute?.Invoke();
-        }
-
-        protected void RaiseCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
+            _execute();
         }
     }
 

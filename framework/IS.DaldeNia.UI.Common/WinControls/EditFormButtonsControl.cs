@@ -40,11 +40,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
 
         private void Save()
         {
-            if (_viewModel == null)
-                return;
-            var form = FindForm();
-            if (form != null)
-                form.Validate();
+            FindForm().Validate();
             if (ViewModelBindingSource != null)
                 ViewModelBindingSource.EndEdit();
             _viewModel.SaveAndExit();
@@ -53,11 +49,8 @@ namespace IS.DaldeNia.UI.Common.WinControls
         private void Cancel()
         {
             var form = FindForm();
-            if (form != null)
-            {
-                form.DialogResult = DialogResult.Cancel;
-                form.Close();
-            }
+            form.DialogResult = DialogResult.Cancel;
+            form.Close();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
                 if (_shown != null)
                     return;
                 _shown = new LoadForm();
-                var ownerForm = owner == null ? null : owner.FindForm();
+                var ownerForm = owner.FindForm();
                 if (ownerForm != null)
                 {
                     _shown.StartPosition = FormStartPosition.Manual;

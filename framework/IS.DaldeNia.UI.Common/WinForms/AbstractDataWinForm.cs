@@ -1,9 +1,7 @@
 using System;
-using System.Windows;
 using System.Windows.Forms;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.WinControls;
 
 namespace IS.DaldeNia.UI.Common.WinForms
 {
@@ -11,13 +9,8 @@ namespace IS.DaldeNia.UI.Common.WinForms
     /// Base of a form listing T rows: Execute makes its list view model (CreateDataViewModel) and
     /// shows the form as a dialog; in SelectSingle mode the row the user chooses is handed back.
     /// </summary>
-    public class AbstractDataWinForm<T> : Form, IDataView<T>, IExecutableDataForm<T> where T : class
+    public class AbstractDataWinForm<T> : AbstractWinForm, IDataView<T>, IExecutableDataForm<T> where T : class
     {
-        public AbstractDataWinForm()
-        {
-            StartPosition = FormStartPosition.CenterParent;
-        }
-
         /// <summary>Makes the list view model of the form and binds the form to it.</summary>
         protected virtual IDataViewModel CreateDataViewModel(DataFormExecuteType executeType, params object[] properties)
         {
@@ -52,31 +45,6 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 if (viewModel != null)
                     viewModel.Dispose();
             }
-        }
-
-        public MessageBoxResult ShowMessage(string message, MessageBoxButton button, MessageBoxImage image)
-        {
-            return MdiManager.ShowMessage(message, Text, button, image);
-        }
-
-        public MessageBoxResult ShowMessage(string message, string caption, MessageBoxButton button, MessageBoxImage image)
-        {
-            return MdiManager.ShowMessage(message, caption, button, image);
-        }
-
-        public void SetWaitCursor()
-        {
-            Cursor = Cursors.WaitCursor;
-        }
-
-        public void SetDefaultCursor()
-        {
-            Cursor = Cursors.Default;
-        }
-
-        public void VisibleLoadForm(bool visible)
-        {
-            LoadForm.SetVisible(this, visible);
         }
     }
 }

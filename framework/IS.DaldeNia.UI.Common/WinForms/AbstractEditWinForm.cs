@@ -1,9 +1,7 @@
 using System;
-using System.Windows;
 using System.Windows.Forms;
 using IS.DaldeNia.Platform.Core.Data.Enum;
 using IS.DaldeNia.UI.Common.ViewModels;
-using IS.DaldeNia.UI.Common.WinControls;
 
 namespace IS.DaldeNia.UI.Common.WinForms
 {
@@ -11,14 +9,9 @@ namespace IS.DaldeNia.UI.Common.WinForms
     /// Base of a form editing one T: Execute makes its view model (CreateEditViewModel) and shows
     /// the form as a dialog until the view model has saved or the user cancels.
     /// </summary>
-    public class AbstractEditWinForm<T> : Form, IExecutableForm<T>, IEditView where T : class
+    public class AbstractEditWinForm<T> : AbstractWinForm, IExecutableForm<T>, IEditView where T : class
     {
         private IAbstractEditViewModel<T> _editViewModel;
-
-        public AbstractEditWinForm()
-        {
-            StartPosition = FormStartPosition.CenterParent;
-        }
 
         /// <summary>Makes the view model of the form and binds the form to it.</summary>
         protected virtual IAbstractEditViewModel<T> CreateEditViewModel(ExecuteType executeType, T item, params object[] properties)
@@ -28,16 +21,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
 
         public void Execute(ExecuteType executeType, T item = null, AfterExecuteAction<T> afterExecute = null, params object[] properties)
         {
-            try
-            {
-                _editViewModel = CreateEditViewModel(executeType, item, properties);
-            }
-            catch (Exception ex)
-            {
-                MdiManager.ShowMessage("Не удалось открыть форму.", ex);
-                Dispose();
-                return;
-            }
+            _editViewModel = CreateEditViewModel(executeType, item, properties);
             if (_editViewModel != null)
             {
                 _editViewModel.ExecutionFinished += x =>
@@ -62,31 +46,6 @@ namespace IS.DaldeNia.UI.Common.WinForms
         /// <summary>The save button of the form.</summary>
         protected virtual void btnSave_Click(object sender, EventArgs e)
         {
-        }
-
-        public MessageBoxResult ShowMessage(string message, MessageBoxButton button, MessageBoxImage image)
-        {
-            return MdiManager.ShowMessage(message, Text, button, image);
-        }
-
-        public MessageBoxResult ShowMessage(string message, string caption, MessageBoxButton button, MessageBoxImage image)
-        {
-            return MdiManager.ShowMessage(message, caption, button, image);
-        }
-
-        public void SetWaitCursor()
-        {
-            Cursor = Cursors.WaitCursor;
-        }
-
-        public void SetDefaultCursor()
-        {
-            Cursor = Cursors.Default;
-        }
-
-        public void VisibleLoadForm(bool visible)
-        {
-            LoadForm.SetVisible(this, visible);
         }
     }
 }

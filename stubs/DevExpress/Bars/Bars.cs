@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
@@ -51,7 +52,6 @@ namespace DevExpress.XtraBars
         private string _caption;
         private Image _glyph;
         private bool _enabled = true;
-        private bool _visible = true;
 
         internal event EventHandler Changed;
 
@@ -75,12 +75,6 @@ namespace DevExpress.XtraBars
             set { _enabled = value; OnChanged(); }
         }
 
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; OnChanged(); }
-        }
-
         protected void OnChanged()
         {
             Changed?.Invoke(this, EventArgs.Empty);
@@ -100,7 +94,6 @@ namespace DevExpress.XtraBars
                 view.Text = _caption;
                 view.Image = _glyph;
                 view.Enabled = _enabled;
-                view.Visible = _visible;
                 view.ToolTipText = _caption;
             };
             update(this, EventArgs.Empty);
@@ -237,19 +230,13 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class Bars : Collection<Bar>
+    public class Bars : RangeCollection<Bar>
     {
         private readonly BarManager _manager;
 
         internal Bars(BarManager manager)
         {
             _manager = manager;
-        }
-
-        public void AddRange(Bar[] bars)
-        {
-            foreach (var bar in bars)
-                Add(bar);
         }
 
         protected override void InsertItem(int index, Bar item)

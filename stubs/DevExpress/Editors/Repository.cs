@@ -313,7 +313,7 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple }
+    public enum MaskType { None, DateTimeAdvancingCaret, RegEx }
 
     /// <summary>What an editor's text may hold, and how it is shown.</summary>
     public class MaskProperties
@@ -354,11 +354,11 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Combo, Delete, Glyph, Plus, Minus, Right, Left, Up, Down, OK, Close, Search, Clear, Undo, Redo }
+    public enum ButtonPredefines { Ellipsis, Combo, Delete, Glyph, Plus, Minus, Right, Left, Up, Down, OK, Close, Clear }
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
-    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum EditValueChangedFiringMode { Default }
 
     /// <summary>A button on a button editor.</summary>
     public class EditorButton

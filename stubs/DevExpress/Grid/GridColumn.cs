@@ -1,6 +1,5 @@
 // Stands in for DevExpress XtraGrid columns: what a grid view shows of each row (field, caption,
 // place, width, editor) and how it sorts, built on System.Windows.Forms.
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -76,13 +75,8 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : RangeCollection<GridColumn>
     {
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (var column in columns)
-                Add(column);
-        }
     }
 
     /// <summary>A column the rows are sorted by, in a direction.</summary>
@@ -99,12 +93,7 @@ namespace DevExpress.XtraGrid.Columns
         internal ColumnSortOrder SortOrder { get; private set; }
     }
 
-    public class GridColumnSortInfoCollection : Collection<GridColumnSortInfo>
+    public class GridColumnSortInfoCollection : RangeCollection<GridColumnSortInfo>
     {
-        public void AddRange(GridColumnSortInfo[] sortInfos)
-        {
-            foreach (var sortInfo in sortInfos)
-                Add(sortInfo);
-        }
     }
 }

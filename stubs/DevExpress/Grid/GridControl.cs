@@ -3,24 +3,19 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewRepositoryCollection : Collection<BaseView>
+    public class ViewRepositoryCollection : RangeCollection<BaseView>
     {
-        public void AddRange(BaseView[] views)
-        {
-            foreach (var view in views)
-                Add(view);
-        }
     }
 
     public class GridControl : Control, ISupportInitialize

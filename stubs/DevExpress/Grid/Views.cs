@@ -325,7 +325,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     using DevExpress.XtraGrid.Views.Base;
 
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupFooterShowMode { Hidden, VisibleAlways }
 
     public class GridOptionsView
     {

@@ -278,19 +278,13 @@ namespace DevExpress.XtraLayout
     {
     }
 
-    public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
+    public class LayoutGroupItemCollection : RangeCollection<BaseLayoutItem>
     {
         private readonly LayoutGroup _group;
 
         internal LayoutGroupItemCollection(LayoutGroup group)
         {
             _group = group;
-        }
-
-        public void AddRange(BaseLayoutItem[] items)
-        {
-            foreach (var item in items)
-                Add(item);
         }
 
         protected override void InsertItem(int index, BaseLayoutItem item)

@@ -1,18 +1,29 @@
 // Stands in for DevExpress WinForms (DevExpress.Utils, DevExpress.Utils.Menu, DevExpress.Data): the
 // appearance and option types and enums the designers set, built on System.Drawing / System.Windows.Forms.
 using System;
+using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
+    /// <summary>A collection the designer fills with AddRange.</summary>
+    public class RangeCollection<T> : Collection<T>
+    {
+        public void AddRange(T[] items)
+        {
+            foreach (var item in items)
+                Add(item);
+        }
+    }
+
     public enum DefaultBoolean { True, False, Default }
 
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None }
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum Locations { Default, Left, Top }
 
     /// <summary>Which of an appearance's values are in force.</summary>
     public class AppearanceOptions
@@ -102,12 +113,12 @@ namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
 
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum UnboundColumnType { Bound, String }
 }
 
 namespace DevExpress.XtraRichEdit
 {
-    public enum DocumentFormat { Undefined, PlainText, Rtf, Html }
+    public enum DocumentFormat { Undefined, Html }
 }
 
 // Namespaces the files import and take nothing from.

@@ -1,7 +1,6 @@
 // Stands in for DevExpress XtraTab, built on System.Windows.Forms: a tab control showing the pages
 // whose PageVisible is set, each page a container for its controls.
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -55,19 +54,13 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class XtraTabPageCollection : Collection<XtraTabPage>
+    public class XtraTabPageCollection : RangeCollection<XtraTabPage>
     {
         private readonly XtraTabControl _owner;
 
         internal XtraTabPageCollection(XtraTabControl owner)
         {
             _owner = owner;
-        }
-
-        public void AddRange(XtraTabPage[] pages)
-        {
-            foreach (var page in pages)
-                Add(page);
         }
 
         protected override void InsertItem(int index, XtraTabPage item)

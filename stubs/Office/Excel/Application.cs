@@ -31,23 +31,14 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         public bool Visible
         {
-            get { return visible; }
             set
             {
-                visible = value;
                 if (value)
                 {
-                    foreach (var workbook in Workbooks)
-                    {
-                        var path = ShownFile.NewPath(workbook.Name, ".html");
-                        workbook.SaveAs(path);
-                        ShownFile.Tell(path);
-                    }
+                    ShownFile.Show(Workbooks, ".html", x => x.Name, (x, path) => x.SaveAs(path));
                 }
             }
         }
-
-        private bool visible;
     }
 
     /// <summary>

@@ -25,23 +25,14 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         public bool Visible
         {
-            get { return visible; }
             set
             {
-                visible = value;
                 if (value)
                 {
-                    foreach (var document in Documents)
-                    {
-                        var path = ShownFile.NewPath(document.Name, ".txt");
-                        document.SaveAs(path);
-                        ShownFile.Tell(path);
-                    }
+                    ShownFile.Show(Documents, ".txt", x => x.Name, (x, path) => x.SaveAs(path));
                 }
             }
         }
-
-        private bool visible;
     }
 
     /// <summary>
