@@ -19,7 +19,7 @@ namespace IS.DaldeNia.UI.Revision
             MainMenuStrip = _menu;
             Controls.Add(_menu);
             AddScreen("Планы проверок", () => new WinForms.RegisterRevisionPlanDataWinForm());
-            AddScreen("Плановые проверки", WinControls.RegisterRevisionSearchWinControl.Scheduled);
+            AddScreen("Плановые проверки", () => WinControls.RegisterRevisionSearchWinControl.Scheduled());
             AddScreen("Внеплановые проверки", WinControls.RegisterRevisionSearchWinControl.Unscheduled);
             AddScreen("Проверки лица", WinControls.RevisionPersonDataWinControl.SelectPerson);
             AddScreen("Показатели эффективности", () => { var c = new WinForms.RevisionEfficiencyEstimationDataWinControl(); c.ViewModel = new ViewModels.RevisionEfficiencyEstimationDataViewModel(c); return c; });

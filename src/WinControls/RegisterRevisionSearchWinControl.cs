@@ -1,8 +1,11 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using IS.DaldeNia.Core.Data;
+using IS.DaldeNia.Platform.Core.Data;
 using IS.DaldeNia.UI.Common.WinControls;
 using IS.DaldeNia.UI.Revision.ViewModels;
 
@@ -34,13 +37,21 @@ namespace IS.DaldeNia.UI.Revision.WinControls
         }
 
         /// <summary>
-        /// The register of scheduled inspections ("Операции Проверки (плановые)").
+        /// The register of scheduled inspections ("Операции Проверки (плановые)"); given a plan,
+        /// filtered by it, its inspectorate and its year.
         /// </summary>
-        public static RegisterRevisionSearchWinControl Scheduled()
+        public static RegisterRevisionSearchWinControl Scheduled(RevisionPlan revisionPlan = null)
         {
             var register = new RegisterRevisionScheduledDataWinControl();
             var viewModel = new RegisterRevisionScheduledDataViewModel(register);
             register.ViewModel = viewModel;
+            if (revisionPlan != null)
+            {
+                viewModel.Inspectorate = viewModel.InspectorateList.SourceCollection.OfType<Inspectorate>().FirstOrDefault(x => x.Id == revisionPlan.Inspectorate_Id);
+                viewModel.RevisionPlan = viewModel.RevisionPlanList.SourceCollection.OfType<RevisionPlan>().FirstOrDefault(x => x.Id == revisionPlan.Id) ?? revisionPlan;
+                viewModel.StartDate = revisionPlan.Year.HasValue ? new DateTime(revisionPlan.Year.Value, 1, 1) : (DateTime?)null;
+                viewModel.EndDate = revisionPlan.Year.HasValue ? new DateTime(revisionPlan.Year.Value, 12, 31) : (DateTime?)null;
+            }
             return new RegisterRevisionSearchWinControl(register, viewModel, viewModel.InspectorateList, viewModel.RevisionPlanList,
                 () => viewModel.Search(viewModel.Inspectorate, viewModel.StartDate, viewModel.EndDate, viewModel.RevisionPlan, null));
         }

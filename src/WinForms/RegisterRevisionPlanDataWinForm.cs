@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -142,23 +141,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             var mainForm = (MdiParent ?? Form.ActiveForm) as MainForm;
             if (mainForm == null)
                 return;
-            var control = new RegisterRevisionScheduledDataWinControl();
-            var viewModel = new RegisterRevisionScheduledDataViewModel(control);
-            control.ViewModel = viewModel;
-            var inspectorate = viewModel.InspectorateList.SourceCollection.OfType<Inspectorate>().FirstOrDefault(x => x.Id == revisionPlan.Inspectorate_Id);
-            var plan = viewModel.RevisionPlanList.SourceCollection.OfType<RevisionPlan>().FirstOrDefault(x => x.Id == revisionPlan.Id) ?? revisionPlan;
-            DateTime? startDate = null, endDate = null;
-            if (revisionPlan.Year.HasValue)
-            {
-                startDate = new DateTime(revisionPlan.Year.Value, 1, 1);
-                endDate = new DateTime(revisionPlan.Year.Value, 12, 31);
-            }
-            viewModel.Inspectorate = inspectorate;
-            viewModel.StartDate = startDate;
-            viewModel.EndDate = endDate;
-            viewModel.RevisionPlan = plan;
-            viewModel.Search(inspectorate, startDate, endDate, plan, null);
-            mainForm.OpenScreen("Проверки плана " + revisionPlan.Year + " " + revisionPlan.Number, control);
+            mainForm.OpenScreen("Проверки плана " + revisionPlan.Year + " " + revisionPlan.Number, RegisterRevisionSearchWinControl.Scheduled(revisionPlan));
         }
 
         #endregion
