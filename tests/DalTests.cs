@@ -31,23 +31,12 @@ namespace IS.DaldeNia.UI.Revision.Tests
 
         private RevisionPlan NewPlan(int year)
         {
-            var plan = new RevisionPlanDAO(_unitOfWork).Create();
-            plan.Year = year;
-            plan.Inspector = new InspectorDAO(_unitOfWork).GetById(Current.Inspector_Id);
-            return plan;
+            return TestData.NewPlan(_unitOfWork, year);
         }
 
         private Core.Data.Revision NewRevision(Inspector inspector, DateTime start, RevisionPlan plan = null, string numberERP = null)
         {
-            var revision = new RevisionDAO(_unitOfWork).Create();
-            revision.Inspector = inspector;
-            revision.IsScheduled = true;
-            revision.StartDate = start;
-            revision.TermDays = 10;
-            revision.RevisionPlan = plan;
-            revision.NumberERP = numberERP;
-            revision.PersonName = "Ромашка";
-            return revision;
+            return TestData.NewRevision(_unitOfWork, inspector, start, plan, numberERP);
         }
 
         private RevisionResult AddResult(Core.Data.Revision revision)

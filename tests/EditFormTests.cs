@@ -46,9 +46,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         /// <summary>A scheduled inspection with everything the form asks for.</summary>
         private RevisionScheduledEditViewModel FilledScheduled(int year)
         {
-            var plan = new RevisionPlanDAO(_unitOfWork).Create();
-            plan.Year = year;
-            plan.Inspector = new InspectorDAO(_unitOfWork).GetById(Current.Inspector_Id);
+            var plan = TestData.NewPlan(_unitOfWork, year);
             _unitOfWork.SaveChanges();
 
             var viewModel = NewScheduled(Person);

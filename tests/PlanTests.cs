@@ -58,24 +58,12 @@ namespace IS.DaldeNia.UI.Revision.Tests
 
         private RevisionPlan NewPlan(int year, string number = null, Inspectorate inspectorate = null)
         {
-            var plan = new RevisionPlanDAO(_unitOfWork).Create();
-            plan.Year = year;
-            plan.Number = number;
-            plan.Inspector = new InspectorDAO(_unitOfWork).GetById(Current.Inspector_Id);
-            if (inspectorate != null)
-                plan.Inspectorate_Id = inspectorate.Id;
-            return plan;
+            return TestData.NewPlan(_unitOfWork, year, number, inspectorate);
         }
 
         private void NewRevision(RevisionPlan plan, string numberERP)
         {
-            var revision = new RevisionDAO(_unitOfWork).Create();
-            revision.Inspector = plan.Inspector;
-            revision.IsScheduled = true;
-            revision.StartDate = new DateTime(plan.Year.Value, 3, 1);
-            revision.TermDays = 10;
-            revision.RevisionPlan = plan;
-            revision.NumberERP = numberERP;
+            TestData.NewRevision(_unitOfWork, plan.Inspector, new DateTime(plan.Year.Value, 3, 1), plan, numberERP);
         }
 
         /// <summary>The register listing every plan, with the given plan selected.</summary>

@@ -46,12 +46,8 @@ namespace IS.DaldeNia.UI.Revision.Tests
 
         private Core.Data.Revision NewRevision(Inspectorate inspectorate, DateTime start, bool isScheduled = true, RevisionPlan plan = null, bool hasResult = false)
         {
-            var revision = new RevisionDAO(_unitOfWork).Create();
-            revision.Inspector = new InspectorDAO(_unitOfWork).GetAll().First(x => x.Inspectorate_Id == inspectorate.Id);
+            var revision = TestData.NewRevision(_unitOfWork, new InspectorDAO(_unitOfWork).GetAll().First(x => x.Inspectorate_Id == inspectorate.Id), start, plan);
             revision.IsScheduled = isScheduled;
-            revision.StartDate = start;
-            revision.TermDays = 10;
-            revision.RevisionPlan = plan;
             revision.Person_Id = Person.Id;
             revision.PersonName = Person.Name;
             if (hasResult)
@@ -100,8 +96,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         [Fact]
         public void J10_ScheduledRegisterShowsTheInspectionsOfTheInspectoratePeriodAndPlan()
         {
-            var plan = new RevisionPlanDAO(_unitOfWork).Create();
-            plan.Year = 2041;
+            var plan = TestData.NewPlan(_unitOfWork, 2041);
             var inPlan = NewRevision(Main, new DateTime(2041, 3, 1), plan: plan);
             var lastDay = NewRevision(Main, new DateTime(2041, 6, 30, 18, 0, 0));
             NewRevision(Other, new DateTime(2041, 3, 1));
