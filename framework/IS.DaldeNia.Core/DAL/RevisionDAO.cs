@@ -73,30 +73,41 @@ namespace IS.DaldeNia.DAL.Revision
         }
     }
 
-    public class RevisionScheduledViewDAO : BaseDAO<RevisionScheduledView>
+    /// <summary>Rows of an inspection register: a row deleted is its inspection.</summary>
+    public abstract class RevisionViewDAO<T> : BaseDAO<T> where T : RevisionViewBase, new()
+    {
+        protected RevisionViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
+
+        protected override string DeleteTable { get { return "Revision"; } }
+
+        /// <summary>
+        /// Inspections starting within the period, of the inspectorate and of the plan; a null
+        /// filter is not applied.
+        /// </summary>
+        protected List<T> Search(Inspectorate inspectorate, DateTime? beginDate, DateTime? endDate, long? planId)
+        {
+            return Find(@"WHERE (@inspectorateId IS NULL OR Inspectorate_Id = @inspectorateId)
+                          AND (CAST(@beginDate AS timestamp) IS NULL OR StartDate >= @beginDate) AND (CAST(@endDate AS timestamp) IS NULL OR StartDate <= @endDate)
+                          AND (@planId IS NULL OR RevisionPlan_Id = @planId)",
+                new { inspectorateId = inspectorate?.Id, beginDate, endDate, planId });
+        }
+
+        /// <summary>Inspections of the person with this registration number.</summary>
+        public List<T> Get(long personNumber)
+        {
+            return Find("WHERE Person_Id IN (SELECT Id FROM Person WHERE Number = @personNumber)", new { personNumber });
+        }
+    }
+
+    public class RevisionScheduledViewDAO : RevisionViewDAO<RevisionScheduledView>
     {
         public RevisionScheduledViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "RevisionScheduledView"; } }
 
-        protected override string DeleteTable { get { return "Revision"; } }
-
-        /// <summary>
-        /// Scheduled inspections starting within the period, of the inspectorate and of the plan;
-        /// a null filter is not applied.
-        /// </summary>
         public List<RevisionScheduledView> Search(Inspectorate inspectorate, DateTime? beginDate, DateTime? endDate, RevisionPlan revisionPlan = null)
         {
-            return Find(@"WHERE (@inspectorateId IS NULL OR Inspectorate_Id = @inspectorateId)
-                          AND (CAST(@beginDate AS timestamp) IS NULL OR StartDate >= @beginDate) AND (CAST(@endDate AS timestamp) IS NULL OR StartDate <= @endDate)
-                          AND (@planId IS NULL OR RevisionPlan_Id = @planId)",
-                new { inspectorateId = inspectorate?.Id, beginDate, endDate, planId = revisionPlan?.Id });
-        }
-
-        /// <summary>Scheduled inspections of the person with this registration number.</summary>
-        public List<RevisionScheduledView> Get(long personNumber)
-        {
-            return Find("WHERE Person_Id IN (SELECT Id FROM Person WHERE Number = @personNumber)", new { personNumber });
+            return Search(inspectorate, beginDate, endDate, revisionPlan?.Id);
         }
 
         /// <summary>
@@ -119,25 +130,15 @@ namespace IS.DaldeNia.DAL.Revision
         }
     }
 
-    public class RevisionUnscheduledViewDAO : BaseDAO<RevisionUnscheduledView>
+    public class RevisionUnscheduledViewDAO : RevisionViewDAO<RevisionUnscheduledView>
     {
         public RevisionUnscheduledViewDAO(UnitOfWork unitOfWork) : base(unitOfWork) { }
 
         protected override string ViewName { get { return "RevisionUnscheduledView"; } }
 
-        protected override string DeleteTable { get { return "Revision"; } }
-
-        /// <summary>Unscheduled inspections of the inspectorate starting within the period; a null filter is not applied.</summary>
         public List<RevisionUnscheduledView> Search(Inspectorate inspectorate, DateTime? beginDate, DateTime? endDate)
         {
-            return Find(@"WHERE (@inspectorateId IS NULL OR Inspectorate_Id = @inspectorateId)
-                          AND (CAST(@beginDate AS timestamp) IS NULL OR StartDate >= @beginDate) AND (CAST(@endDate AS timestamp) IS NULL OR StartDate <= @endDate)",
-                new { inspectorateId = inspectorate?.Id, beginDate, endDate });
-        }
-
-        public List<RevisionUnscheduledView> Get(long personNumber)
-        {
-            return Find("WHERE Person_Id IN (SELECT Id FROM Person WHERE Number = @personNumber)", new { personNumber });
+            return Search(inspectorate, beginDate, endDate, null);
         }
     }
 

@@ -80,33 +80,49 @@ namespace IS.DaldeNia.DAL.Common
                 rows = connection.Query($"SELECT * FROM {map.Table} {where} ORDER BY id", param)
                     .Cast<IDictionary<string, object>>().ToList();
             }
-            return rows.Select(row => Materialize(map, row)).ToList();
+            // The rows not read before are registered first, so that a cycle of references ends at
+            // them; what they refer to is then read in one query per reference, not one per row.
+            var fresh = rows.Where(row => Loaded(type, Convert.ToInt64(row["id"])) == null).ToList();
+            var items = fresh.Select(row => Register(map, row)).ToList();
+            foreach (var reference in map.References)
+            {
+                var ids = fresh.Select(row => row[reference.Column]).Where(value => value != null && !(value is DBNull))
+                    .Select(Convert.ToInt64).Distinct().Where(id => Loaded(reference.Property.PropertyType, id) == null).ToArray();
+                if (ids.Length > 0)
+                    Load(reference.Property.PropertyType, "WHERE id = ANY(@ids)", new { ids });
+            }
+            for (var i = 0; i < fresh.Count; i++)
+                Complete(map, fresh[i], items[i]);
+            return rows.Select(row => Loaded(type, Convert.ToInt64(row["id"]))).ToList();
         }
 
         internal DomainObject GetById(Type type, long id)
         {
-            Dictionary<long, DomainObject> byId;
-            DomainObject item;
-            if (_identity.TryGetValue(type, out byId) && byId.TryGetValue(id, out item))
-                return item;
-            return Load(type, "WHERE id = @id", new { id }).FirstOrDefault();
+            return Loaded(type, id) ?? Load(type, "WHERE id = @id", new { id }).FirstOrDefault();
         }
 
-        private DomainObject Materialize(EntityMap map, IDictionary<string, object> row)
+        private DomainObject Loaded(Type type, long id)
         {
-            var id = Convert.ToInt64(row["id"]);
+            Dictionary<long, DomainObject> byId;
+            DomainObject item;
+            return _identity.TryGetValue(type, out byId) && byId.TryGetValue(id, out item) ? item : null;
+        }
+
+        private DomainObject Register(EntityMap map, IDictionary<string, object> row)
+        {
             Dictionary<long, DomainObject> byId;
             if (!_identity.TryGetValue(map.Type, out byId))
                 _identity[map.Type] = byId = new Dictionary<long, DomainObject>();
-            DomainObject item;
-            if (byId.TryGetValue(id, out item))
-                return item;
-
-            item = (DomainObject)Activator.CreateInstance(map.Type);
-            item.Id = id;
-            byId[id] = item;
+            var item = (DomainObject)Activator.CreateInstance(map.Type);
+            item.Id = Convert.ToInt64(row["id"]);
+            byId[item.Id] = item;
             foreach (var column in map.Columns)
                 column.SetValue(item, EntityMap.ConvertValue(row[column.Name.ToLowerInvariant()], column.PropertyType));
+            return item;
+        }
+
+        private void Complete(EntityMap map, IDictionary<string, object> row, DomainObject item)
+        {
             foreach (var reference in map.References)
             {
                 var value = row[reference.Column];
@@ -117,12 +133,11 @@ namespace IS.DaldeNia.DAL.Common
             foreach (var child in map.Children)
             {
                 var collection = (IList)child.Collection.GetValue(item);
-                foreach (var element in Load(child.ElementType, $"WHERE {child.Column} = @id", new { id }))
+                foreach (var element in Load(child.ElementType, $"WHERE {child.Column} = @id", new { id = item.Id }))
                     if (!collection.Contains(element))
                         collection.Add(element);
             }
             _snapshots[item] = map.Snapshot(item);
-            return item;
         }
 
         /// <summary>
