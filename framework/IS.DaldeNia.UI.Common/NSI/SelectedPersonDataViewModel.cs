@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using IS.DaldeNia.DAL.NSI;
 using IS.DaldeNia.Platform.Core.Data;
@@ -20,13 +21,11 @@ namespace IS.DaldeNia.UI.NSI.Forms
         private bool _isPhysical = true;
         private bool _isPhysicalEnabled = true;
         private bool _isOnlyIndividualBusinessmen;
-        private bool _initialized;
+        private List<PersonViewPlatform> _persons;
 
         public SelectedPersonDataViewModel(IDataView<PersonViewPlatform> view)
             : base(DataFormExecuteType.SelectSingle, view)
         {
-            _initialized = true;
-            RefreshCollection();
         }
 
         public bool IsJuridical
@@ -60,10 +59,10 @@ namespace IS.DaldeNia.UI.NSI.Forms
 
         protected override void RefreshCollection(PersonViewPlatform item)
         {
-            if (!_initialized)
-                return;
-            var persons = Client.GetAll().Where(Shown).OrderBy(x => x.Name).ToList();
-            CollectionHelper.Refresh(DataCollection, persons, item);
+            // The persons are read once; the filters only choose among them.
+            if (_persons == null)
+                _persons = Client.GetAll().OrderBy(x => x.Name).ToList();
+            CollectionHelper.Refresh(DataCollection, _persons.Where(Shown).ToList(), item);
             OnPropertyChanged(() => HasItems);
             OnCollectionRefreshed();
         }

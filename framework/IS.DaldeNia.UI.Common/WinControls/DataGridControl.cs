@@ -94,7 +94,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
             }
             for (var rowHandle = 0; rowHandle < _viewModel.DataCollection.Count; rowHandle++)
             {
-                if (_view.GetRow(rowHandle) == current && current != null)
+                if (_view.GetRow(rowHandle) == current)
                 {
                     _view.FocusedRowHandle = rowHandle;
                     return;

@@ -40,11 +40,8 @@ namespace IS.DaldeNia.UI.Common.WinForms
                 };
             }
             using (this)
-            {
+            using (viewModel)
                 ShowDialog(Form.ActiveForm);
-                if (viewModel != null)
-                    viewModel.Dispose();
-            }
         }
     }
 }

@@ -11,8 +11,6 @@ namespace IS.DaldeNia.UI.Common.WinForms
     /// </summary>
     public class AbstractEditWinForm<T> : AbstractWinForm, IExecutableForm<T>, IEditView where T : class
     {
-        private IAbstractEditViewModel<T> _editViewModel;
-
         /// <summary>Makes the view model of the form and binds the form to it.</summary>
         protected virtual IAbstractEditViewModel<T> CreateEditViewModel(ExecuteType executeType, T item, params object[] properties)
         {
@@ -21,26 +19,23 @@ namespace IS.DaldeNia.UI.Common.WinForms
 
         public void Execute(ExecuteType executeType, T item = null, AfterExecuteAction<T> afterExecute = null, params object[] properties)
         {
-            _editViewModel = CreateEditViewModel(executeType, item, properties);
-            if (_editViewModel != null)
+            var viewModel = CreateEditViewModel(executeType, item, properties);
+            if (viewModel != null)
             {
-                _editViewModel.ExecutionFinished += x =>
+                viewModel.ExecutionFinished += x =>
                 {
                     if (afterExecute != null)
                         afterExecute(x);
                 };
-                _editViewModel.CloseRequested += (s, e) =>
+                viewModel.CloseRequested += (s, e) =>
                 {
                     DialogResult = DialogResult.OK;
                     Close();
                 };
             }
             using (this)
-            {
+            using (viewModel)
                 ShowDialog(Form.ActiveForm);
-                if (_editViewModel != null)
-                    _editViewModel.Dispose();
-            }
         }
 
         /// <summary>The save button of the form.</summary>
