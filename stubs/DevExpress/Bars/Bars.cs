@@ -89,17 +89,22 @@ namespace DevExpress.XtraBars
         internal ToolStripItem CreateToolStripItem(bool onMenu)
         {
             var view = CreateView(onMenu);
-            EventHandler update = (sender, e) =>
+            KeepUpdated(view, (sender, e) =>
             {
                 view.Text = _caption;
                 view.Image = _glyph;
                 view.Enabled = _enabled;
                 view.ToolTipText = _caption;
-            };
+            });
+            return view;
+        }
+
+        /// <summary>Runs update now and on every change of this item, while the view lives.</summary>
+        protected void KeepUpdated(ToolStripItem view, EventHandler update)
+        {
             update(this, EventArgs.Empty);
             Changed += update;
             view.Disposed += (sender, e) => Changed -= update;
-            return view;
         }
 
         protected abstract ToolStripItem CreateView(bool onMenu);
@@ -128,17 +133,7 @@ namespace DevExpress.XtraBars
         protected override ToolStripItem CreateView(bool onMenu)
         {
             var view = onMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton { DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
-            EventHandler fill = (sender, e) =>
-            {
-                var old = view.DropDownItems.Cast<ToolStripItem>().ToList();
-                view.DropDownItems.Clear();
-                old.ForEach(o => o.Dispose());
-                foreach (var item in Items)
-                    view.DropDownItems.Add(item.CreateToolStripItem(true));
-            };
-            fill(this, EventArgs.Empty);
-            Changed += fill;
-            view.Disposed += (sender, e) => Changed -= fill;
+            KeepUpdated(view, (sender, e) => Items.ShowIn(view.DropDownItems, true));
             return view;
         }
     }
@@ -162,6 +157,16 @@ namespace DevExpress.XtraBars
         {
             base.ClearItems();
             _changed();
+        }
+
+        /// <summary>Replaces the strip items with new views of these items.</summary>
+        internal void ShowIn(ToolStripItemCollection views, bool onMenu)
+        {
+            var old = views.Cast<ToolStripItem>().ToList();
+            views.Clear();
+            old.ForEach(o => o.Dispose());
+            foreach (var item in this)
+                views.Add(item.CreateToolStripItem(onMenu));
         }
     }
 
@@ -215,11 +220,7 @@ namespace DevExpress.XtraBars
         {
             if (_strip == null) return;
             _strip.SuspendLayout();
-            var old = _strip.Items.Cast<ToolStripItem>().ToList();
-            _strip.Items.Clear();
-            old.ForEach(o => o.Dispose());
-            foreach (var item in Items)
-                _strip.Items.Add(item.CreateToolStripItem(false));
+            Items.ShowIn(_strip.Items, false);
             _strip.ResumeLayout(true);
         }
 

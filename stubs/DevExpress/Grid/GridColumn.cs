@@ -23,7 +23,6 @@ namespace DevExpress.XtraGrid.Columns
         private readonly AppearanceObjectEx _appearanceCell = new AppearanceObjectEx();
         private readonly OptionsColumn _optionsColumn = new OptionsColumn();
         private readonly OptionsColumnFilter _optionsFilter = new OptionsColumnFilter();
-        private UnboundColumnType _unboundType;
 
         public GridColumn()
         {
@@ -61,13 +60,12 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         /// <summary>Set for a column whose values come from the view's CustomUnboundColumnData event.</summary>
-        public UnboundColumnType UnboundType
-        {
-            get { return _unboundType; }
-            set { _unboundType = value; IsUnbound = value != UnboundColumnType.Bound; }
-        }
+        public UnboundColumnType UnboundType { get; set; }
 
-        internal bool IsUnbound { get; private set; }
+        internal bool IsUnbound
+        {
+            get { return UnboundType != UnboundColumnType.Bound; }
+        }
 
         internal bool Shown
         {

@@ -435,11 +435,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 for (var level = 0; level < groupColumns.Count; level++)
                 {
                     var column = groupColumns[level];
-                    var key = Convert.ToString(GetValue(ShownListRows[handle], column), CultureInfo.CurrentCulture);
+                    var value = GetValue(ShownListRows[handle], column);
+                    var key = Convert.ToString(value, CultureInfo.CurrentCulture);
                     if (!changed && handle > 0 && key == keys[level]) continue;
                     changed = true;
                     keys[level] = key;
-                    var text = (column.Caption ?? column.FieldName) + ": " + GetDisplayText(column, GetValue(ShownListRows[handle], column));
+                    var text = (column.Caption ?? column.FieldName) + ": " + GetDisplayText(column, value);
                     _lines.Add(new Line { RowHandle = -1 - groups++, Level = level, GroupText = text });
                 }
                 _lines.Add(new Line { RowHandle = handle });
