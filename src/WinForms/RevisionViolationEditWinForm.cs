@@ -48,7 +48,6 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             // types, so field bindings show nothing until this runs.
             modelBindingSource.DataSource = _viewModel.Model;
             viewModelBindingSource.DataSource = _viewModel;
-            _viewModel.PropertyChanged += (s, e) => viewModelBindingSource.ResetBindings(false);
             editFormButtonsControl1.ViewModelBindingSource = viewModelBindingSource;
 
             // In read-only mode the whole root layout group is disabled, including the create

@@ -22,6 +22,11 @@ namespace DevExpress.XtraEditors
         private System.Windows.Forms.ToolTip _toolTip;
         private string _toolTipText;
 
+        public BaseControl()
+        {
+            BindingRefresh.Watch(DataBindings);
+        }
+
         public IStyleController StyleController { get; set; }
 
         /// <summary>Shown when the mouse rests on the control.</summary>
@@ -31,7 +36,6 @@ namespace DevExpress.XtraEditors
             set
             {
                 _toolTipText = value;
-                if (_toolTip == null) _toolTip = new System.Windows.Forms.ToolTip();
                 SetToolTip(this, value);
             }
         }

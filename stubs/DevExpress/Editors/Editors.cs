@@ -24,7 +24,6 @@ namespace DevExpress.XtraEditors
         protected BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, false);
-            BindingRefresh.Watch(DataBindings);
         }
 
         /// <summary>The editor's value; binds by name ("EditValue"), EditValueChanged tells of each change.</summary>
@@ -293,11 +292,6 @@ namespace DevExpress.XtraEditors
         private readonly List<EditorButton> _shown = new List<EditorButton>();
         private readonly List<Control> _buttonControls = new List<Control>();
 
-        public ButtonEdit()
-        {
-            ApplyProperties();
-        }
-
         public new RepositoryItemButtonEdit Properties
         {
             get { return (RepositoryItemButtonEdit)Item; }
@@ -483,11 +477,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A date editor: EditValue is a DateTime or null; the text is parsed as typed, the drop-down is a calendar.</summary>
     public class DateEdit : PopupBaseEdit
     {
-        public DateEdit()
-        {
-            ApplyProperties();
-        }
-
         public new RepositoryItemDateEdit Properties
         {
             get { return (RepositoryItemDateEdit)Item; }
@@ -574,11 +563,6 @@ namespace DevExpress.XtraEditors
     {
         private Type _valueType = typeof(decimal);
 
-        public SpinEdit()
-        {
-            ApplyProperties();
-        }
-
         public new RepositoryItemSpinEdit Properties
         {
             get { return (RepositoryItemSpinEdit)Item; }
@@ -643,11 +627,6 @@ namespace DevExpress.XtraEditors
     public class LookUpEdit : LookUpEditBase
     {
         private IBindingList _watchedList;
-
-        public LookUpEdit()
-        {
-            ApplyProperties();
-        }
 
         public new RepositoryItemLookUpEdit Properties
         {
