@@ -65,7 +65,7 @@ namespace DevExpress.XtraEditors.Repository
             if (handler != null) handler(this, EventArgs.Empty);
         }
 
-        /// <summary>The text a value shows as, in an editor or in a grid cell that uses this item.</summary>
+        /// <summary>The text a value shows as in an editor that uses this item.</summary>
         internal virtual string GetDisplayText(object value)
         {
             return value == null || value == DBNull.Value ? string.Empty : Convert.ToString(value);
