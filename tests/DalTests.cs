@@ -194,6 +194,29 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
+        public void ReadingAgainTakesWhatAnotherUnitOfWorkSavedButKeepsUnsavedEdits()
+        {
+            var result = AddResult(NewRevision(InspectorOf(Main), new DateTime(2005, 5, 5)));
+            var dao = new RevisionViolationDAO(_unitOfWork);
+            var saved = dao.Create();
+            saved.RevisionResult = result;
+            var edited = dao.Create();
+            edited.RevisionResult = result;
+            _unitOfWork.SaveChanges();
+            edited.Violation = "Не сохранено";
+
+            using (var other = new UnitOfWork(false))
+            {
+                foreach (var violation in new RevisionViolationDAO(other).Get(result.Id))
+                    violation.Violation = "Сохранено";
+                other.SaveChanges();
+            }
+
+            Assert.Equal(new[] { "Сохранено", "Не сохранено" }, dao.Get(result.Id).Select(x => x.Violation));
+            Assert.Equal("Сохранено", saved.Violation);
+        }
+
+        [Fact]
         public void ViolationsAreNumberedOnAndDeletedAtOnce()
         {
             var revision = NewRevision(InspectorOf(Main), new DateTime(2004, 5, 5));

@@ -1,8 +1,14 @@
 namespace IS.DaldeNia.UI.Revision.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Linq;
+    using System.Reflection;
     using System.Windows;
+    using System.Windows.Forms;
+    using System.Windows.Input;
+
+    using DevExpress.XtraTab;
 
     using IS.DaldeNia.Core.Data;
     using IS.DaldeNia.DAL.Common;
@@ -11,8 +17,11 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using IS.DaldeNia.Platform.Core.Data.Enum;
     using IS.DaldeNia.Platform.DAL.Common;
     using IS.DaldeNia.UI.Common.ViewModels;
+    using IS.DaldeNia.UI.Common.WinControls;
+    using IS.DaldeNia.UI.Common.WinForms;
     using IS.DaldeNia.UI.Revision.ViewModels;
     using IS.DaldeNia.UI.Revision.Views;
+    using IS.DaldeNia.UI.Revision.WinForms;
 
     using Xunit;
 
@@ -243,6 +252,76 @@ namespace IS.DaldeNia.UI.Revision.Tests
             Save(viewModel);
             Assert.Equal(2, _view.Messages.Count);
             Assert.True(new RevisionScheduledViewDAO(_unitOfWork).GetById(viewModel.RevisionModel.Id).IsCancelled);
+        }
+
+        /// <summary>Opens the form as the program does and, once it shows, goes to its result tab, does there what a user does and presses OK.</summary>
+        private static void OnResultTab<T>(AbstractEditWinForm<T> form, ExecuteType executeType, T item, Action<Control> act) where T : class
+        {
+            form.Shown += (s, e) =>
+            {
+                Find<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Find<XtraTabPage>(form, "xtpResult");
+                act(form);
+                Controls(form).OfType<Button>().Single(x => x.Text == "OK").PerformClick();
+            };
+            form.Execute(executeType, item);
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
+        }
+
+        private static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Saves the inspection of the view model with an empty result, as "Добавить результат проверки" does.</summary>
+        private static void AddResult(ICommand saveRevision, Action addDeleteResult)
+        {
+            saveRevision.Execute(null);
+            addDeleteResult();
+            saveRevision.Execute(null);
+        }
+
+        [Fact]
+        public void J26_TheScheduledFormSavesItsResultTab()
+        {
+            var viewModel = FilledScheduled(2017);
+            AddResult(viewModel.SaveRevisionCommand, viewModel.AddDeleteResult);
+            var id = viewModel.RevisionModel.Id;
+
+            OnResultTab(new RevisionScheduledEditWinForm(), ExecuteType.Edit, new RevisionScheduledView { Id = id },
+                form => Find<DataTextEdit>(form, "dteAuditorName").EditValue = "Петров П. П.");
+
+            Assert.Equal("Петров П. П.", new RevisionDAO(new UnitOfWork(false)).GetById(id).RevisionResult.Single().AuditorName);
+        }
+
+        [Fact]
+        public void J26_TickingADateWithTimeSavesTheDateItShows()
+        {
+            var viewModel = NewUnscheduled(Person);
+            var revision = viewModel.RevisionModel;
+            revision.StartDate = new DateTime(2018, 4, 1);
+            revision.EndDate = new DateTime(2018, 4, 10);
+            revision.RevisionType = (RevisionType)viewModel.RevisionTypeCollection.GetItemAt(0);
+            revision.RevisionFoundation = (RevisionFoundation)viewModel.RevisionFoundationCollection.GetItemAt(0);
+            revision.ControlAuthorityName = "Инспекция";
+            AddResult(viewModel.SaveRevisionCommand, viewModel.AddDeleteResult);
+            var id = viewModel.RevisionModel.Id;
+            Func<DateTime?> actDate = () => new RevisionDAO(new UnitOfWork(false)).GetById(id).RevisionResult.Single().ActDate;
+
+            // A click on the box of the act date, as Mono takes it.
+            Action<Control> tick = form =>
+            {
+                var picker = Find<CurrentDateWithTimeEditWithoutValidation>(form, "dtActDate").Controls.OfType<DateTimePicker>().Single();
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(picker, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, picker.ClientSize.Height / 2, 0) });
+            };
+            OnResultTab(new RevisionUnscheduledEditWinForm(), ExecuteType.Edit, new RevisionUnscheduledView { Id = id }, tick);
+            Assert.NotNull(actDate());
+            OnResultTab(new RevisionUnscheduledEditWinForm(), ExecuteType.Edit, new RevisionUnscheduledView { Id = id }, tick);
+            Assert.Null(actDate());
         }
 
         [Fact]

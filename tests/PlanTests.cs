@@ -3,6 +3,8 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using System;
     using System.Linq;
 
+    using DevExpress.XtraEditors;
+
     using IS.DaldeNia.Core.Data;
     using IS.DaldeNia.DAL.Common;
     using IS.DaldeNia.DAL.Revision;
@@ -12,6 +14,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using IS.DaldeNia.UI.Common.ViewModels;
     using IS.DaldeNia.UI.Revision.ViewModels;
     using IS.DaldeNia.UI.Revision.Views;
+    using IS.DaldeNia.UI.Revision.WinForms;
 
     using Xunit;
 
@@ -154,6 +157,30 @@ namespace IS.DaldeNia.UI.Revision.Tests
             var copy = new RevisionPlanEditViewModel(ExecuteType.Copy, new RevisionPlan { Id = plan.Id }, _view);
             Assert.True(copy.Model.ERPChanged);
             Assert.NotEqual(plan.Id, copy.Model.Id);
+        }
+
+        [Fact]
+        public void J2_ViewShowsThePlanFormReadOnlyAndEditLetsItBeEdited()
+        {
+            var plan = NewPlan(2105);
+            _unitOfWork.SaveChanges();
+            Func<ExecuteType, bool[]> readOnly = executeType =>
+            {
+                bool[] fields = null;
+                var form = new RevisionPlanEditWinForm();
+                form.Shown += (s, e) =>
+                {
+                    fields = form.Controls.OfType<TextEdit>().Select(x => x.Properties.ReadOnly)
+                        .Concat(form.Controls.OfType<CheckEdit>().Select(x => x.Properties.ReadOnly)).ToArray();
+                    form.Close();
+                };
+                form.Execute(executeType, new RevisionPlan { Id = plan.Id });
+                return fields;
+            };
+
+            Assert.All(readOnly(ExecuteType.View), Assert.True);
+            // The inspector and the sent mark are never typed in.
+            Assert.Equal(2, readOnly(ExecuteType.Edit).Count(x => x));
         }
 
         [Fact]

@@ -105,6 +105,27 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
+        public void GridShowsTheSavedValuesOfAViolationEditedOnItsForm()
+        {
+            var violation = AddViolation("Нет журнала");
+            var view = new ResultView();
+            var viewModel = new RevisionViolationDataViewModel(ExecuteType.Edit, view, _revision, _result);
+            viewModel.SelectedItem = viewModel.DataCollection.Cast<RevisionViolation>().Single();
+
+            // The form saves through a unit of work of its own.
+            var edited = Open(ExecuteType.Edit, new RevisionViolation { Id = violation.Id }, new ViolationView());
+            edited.Model.Number = violation.Number + 3;
+            edited.Model.Violation = "Нет вывески";
+            ((IAbstractEditViewModel)edited).SaveAndExit();
+            view.Form.Result = edited.Model;
+            viewModel.EditCommand.Execute(null);
+
+            var row = viewModel.DataCollection.Cast<RevisionViolation>().Single();
+            Assert.Equal(violation.Number + 3, row.Number);
+            Assert.Equal("Нет вывески", row.Violation);
+        }
+
+        [Fact]
         public void NewViolationTakesTheNextNumberAndIsEditedLater()
         {
             var last = AddViolation("Предыдущее");

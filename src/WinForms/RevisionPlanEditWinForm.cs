@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using IS.DaldeNia.Core.Data;
@@ -78,6 +79,10 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             modelBindingSource.DataSource = viewModel.Model;
             viewModelBindingSource.DataSource = viewModel;
             editFormButtonsControl1.ViewModel = viewModel;
+            // Просмотр shows the fields read-only, as the inspection forms do through IsReadOnly.
+            foreach (var editor in Controls.OfType<TextEdit>())
+                editor.Properties.ReadOnly |= viewModel.IsReadOnly;
+            ceIsApproved.Properties.ReadOnly = viewModel.IsReadOnly;
             return viewModel;
         }
     }

@@ -13,8 +13,8 @@ namespace IS.DaldeNia.DAL.Common
     /// <summary>
     /// The objects read and created through the DAOs that share it, and the changes SaveChanges
     /// writes to the database in one transaction: new objects are inserted, changed ones updated,
-    /// removed ones deleted. An object is read once per unit of work; later reads return it with
-    /// its local edits.
+    /// removed ones deleted. An object is made once per unit of work; later reads give it the row's
+    /// current values, or leave it as it is while it has edits not yet saved.
     /// </summary>
     public class UnitOfWork : IDisposable
     {
@@ -80,9 +80,10 @@ namespace IS.DaldeNia.DAL.Common
                 rows = connection.Query($"SELECT * FROM {map.Table} {where} ORDER BY id", param)
                     .Cast<IDictionary<string, object>>().ToList();
             }
-            // The rows not read before are registered first, so that a cycle of references ends at
-            // them; what they refer to is then read in one query per reference, not one per row.
-            var fresh = rows.Where(row => Loaded(type, Convert.ToInt64(row["id"])) == null).ToList();
+            // The rows are registered first (a row read before takes the row's current values, unless
+            // its object has changes not yet saved), so that a cycle of references ends at them;
+            // what they refer to is then read in one query per reference, not one per row.
+            var fresh = rows.Where(row => !Changed(Loaded(type, Convert.ToInt64(row["id"])))).ToList();
             var items = fresh.Select(row => Register(map, row)).ToList();
             foreach (var reference in map.References)
             {
@@ -108,12 +109,18 @@ namespace IS.DaldeNia.DAL.Common
             return _identity.TryGetValue(type, out byId) && byId.TryGetValue(id, out item) ? item : null;
         }
 
+        private bool Changed(DomainObject item)
+        {
+            object[] snapshot;
+            return item != null && _snapshots.TryGetValue(item, out snapshot) && !EntityMap.Of(item.GetType()).Snapshot(item).SequenceEqual(snapshot);
+        }
+
         private DomainObject Register(EntityMap map, IDictionary<string, object> row)
         {
             Dictionary<long, DomainObject> byId;
             if (!_identity.TryGetValue(map.Type, out byId))
                 _identity[map.Type] = byId = new Dictionary<long, DomainObject>();
-            var item = (DomainObject)Activator.CreateInstance(map.Type);
+            var item = Loaded(map.Type, Convert.ToInt64(row["id"])) ?? (DomainObject)Activator.CreateInstance(map.Type);
             item.Id = Convert.ToInt64(row["id"]);
             byId[item.Id] = item;
             foreach (var column in map.Columns)
@@ -127,8 +134,7 @@ namespace IS.DaldeNia.DAL.Common
             {
                 var value = row[reference.Column];
                 reference.IdProperty?.SetValue(item, EntityMap.ConvertValue(value, reference.IdProperty.PropertyType));
-                if (value != null && !(value is DBNull))
-                    reference.Property.SetValue(item, GetById(reference.Property.PropertyType, Convert.ToInt64(value)));
+                reference.Property.SetValue(item, value == null || value is DBNull ? null : GetById(reference.Property.PropertyType, Convert.ToInt64(value)));
             }
             foreach (var child in map.Children)
             {

@@ -37,6 +37,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
     {
         private readonly DateTimePicker _picker;
         private bool _updating;
+        private bool _checked;
 
         public CurrentDateWithTimeEditWithoutValidation()
         {
@@ -48,16 +49,24 @@ namespace IS.DaldeNia.UI.Common.WinControls
                 ShowCheckBox = true,
                 Checked = false
             };
-            _picker.ValueChanged += (s, e) =>
-            {
-                if (!_updating)
-                    EditValueWithTimeChanged?.Invoke(this, EventArgs.Empty);
-            };
+            _picker.ValueChanged += (s, e) => OnChanged(true);
+            // Mono raises no ValueChanged when the box is ticked or unticked, by a click or the space key.
+            _picker.MouseDown += (s, e) => OnChanged(false);
+            _picker.KeyPress += (s, e) => OnChanged(false);
             Controls.Add(_picker);
             Height = _picker.Height;
         }
 
         public event EventHandler EditValueWithTimeChanged;
+
+        private void OnChanged(bool valueChanged)
+        {
+            if (!valueChanged && _picker.Checked == _checked)
+                return;
+            _checked = _picker.Checked;
+            if (!_updating)
+                EditValueWithTimeChanged?.Invoke(this, EventArgs.Empty);
+        }
 
         public object EditValueWithTime
         {
@@ -71,6 +80,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
                     _picker.Checked = date.HasValue;
                     if (date.HasValue)
                         _picker.Value = date.Value;
+                    _checked = _picker.Checked;
                 }
                 finally
                 {

@@ -115,14 +115,17 @@ namespace DevExpress.XtraTab
             ShowPages();
         }
 
-        /// <summary>Puts the visible pages on the tabs, in order, keeping the selected one if it is still shown.</summary>
+        /// <summary>
+        /// Puts the visible pages on the tabs, in order, keeping the selected one if it is still shown;
+        /// a hidden page stays, unseen, in the control, so that its controls keep their bindings.
+        /// </summary>
         internal void ShowPages()
         {
             if (_initCount > 0) return;
             var selected = _selectedTabPage;
             _tabs.SuspendLayout();
             _tabs.TabPages.Clear();
-            foreach (var page in TabPages.Where(p => p.PageVisible))
+            foreach (var page in TabPages)
             {
                 TabPage host;
                 if (!_hosts.TryGetValue(page, out host))
@@ -132,7 +135,11 @@ namespace DevExpress.XtraTab
                     host.Controls.Add(page);
                     _hosts[page] = host;
                 }
-                _tabs.TabPages.Add(host);
+                host.Visible = page.PageVisible;
+                if (page.PageVisible)
+                    _tabs.TabPages.Add(host);
+                else
+                    Controls.Add(host);
             }
             _tabs.ResumeLayout(true);
             if (selected != null && selected.PageVisible)
