@@ -95,11 +95,14 @@ namespace IS.DaldeNia.UI.Revision.Tests
             var viewModel = FilledScheduled(2011);
             var plan = viewModel.RevisionPlan;
             long finished = 0;
+            var closed = 0;
             viewModel.ExecutionFinished += x => finished = x.Id;
+            viewModel.CloseRequested += (s, e) => closed++;
             Save(viewModel);
 
             Assert.Empty(_view.Messages);
             Assert.NotEqual(0, finished);
+            Assert.Equal(1, closed);
             var row = Assert.Single(new RevisionScheduledViewDAO(_unitOfWork).Search(null, new DateTime(2011, 1, 1), new DateTime(2011, 12, 31), plan));
             Assert.Equal(finished, row.Id);
             Assert.Equal("Общество с ограниченной ответственностью \"Ромашка\"", row.ERPPersonName);
@@ -118,9 +121,14 @@ namespace IS.DaldeNia.UI.Revision.Tests
         {
             var viewModel = NewUnscheduled(Person);
             viewModel.RevisionModel.Ogrn = null;
+            viewModel.SaveRevisionCommand.Execute(null);
+            Assert.Equal(0, viewModel.RevisionModel.Id);
             Save(viewModel);
 
-            var message = Assert.Single(_view.Messages);
+            // "Добавить нарушения" saves nothing either, with the same message.
+            Assert.Equal(2, _view.Messages.Count);
+            Assert.Equal(_view.Messages[0], _view.Messages[1]);
+            var message = _view.Messages[1];
             Assert.Contains("Не указано ОГРН", message);
             Assert.Contains("Не заполнено поле Дата окончания проведения проверки", message);
             Assert.Contains("Не заполнено поле Основание регистрации проверки", message);
@@ -136,7 +144,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
             revision.ControlAuthorityName = "Инспекция";
             Save(viewModel);
 
-            Assert.Single(_view.Messages);
+            Assert.Equal(2, _view.Messages.Count);
             var row = Assert.Single(new RevisionUnscheduledViewDAO(_unitOfWork).Search(null, new DateTime(2012, 1, 1), new DateTime(2012, 12, 31)));
             Assert.Equal(revision.Id, row.Id);
         }
@@ -144,11 +152,15 @@ namespace IS.DaldeNia.UI.Revision.Tests
         [Fact]
         public void J23_AddViolationsSavesPartWayAndGoesOnAsAnEdit()
         {
-            var viewModel = NewScheduled(true);
-            viewModel.RevisionModel.StartDate = new DateTime(2013, 2, 2);
+            var viewModel = FilledScheduled(2013);
+            viewModel.RevisionModel.TermDays = null;
             viewModel.SaveRevisionCommand.Execute(null);
+            Assert.Contains("Не заполнено поле Срок проведения проверки", Assert.Single(_view.Messages));
+            Assert.Equal(0, viewModel.RevisionModel.Id);
 
-            Assert.Empty(_view.Messages);
+            viewModel.RevisionModel.TermDays = 5;
+            viewModel.SaveRevisionCommand.Execute(null);
+            Assert.Single(_view.Messages);
             Assert.NotEqual(0, viewModel.RevisionModel.Id);
             Assert.Equal(ExecuteType.Update, viewModel.ExecuteType);
             Assert.True(viewModel.AddedRevision);
@@ -195,7 +207,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         [Fact]
         public void J26_ResultIsAddedAndDeletedButNotWhileItHasViolations()
         {
-            var viewModel = NewScheduled(Person);
+            var viewModel = FilledScheduled(2016);
             viewModel.SaveRevisionCommand.Execute(null);
             viewModel.AddDeleteResult();
             Assert.NotNull(viewModel.RevisionResultModel);

@@ -140,19 +140,19 @@ namespace IS.DaldeNia.UI.Revision.Tests
             NewProtocol(inspector, NewDecision(inspector, 8, null, null));
             NewProtocol(inspector, null);
             Sql("INSERT INTO AdministrativeAdmonishment (Inspectorate_Id) VALUES (@p0), (@p0)", inspectorateId);
+            // Another inspectorate's protocol, decided by another of its inspectors, counts only there.
+            var foreign = NewInspectorate();
+            NewProtocol(NewInspector(foreign), NewDecision(NewInspector(foreign), 8, null, null));
             var viewModel = Open(inspectorateId);
 
             Estimate(viewModel);
 
-            // Every protocol in the database scores 1, or 2 when another inspector decided on it.
-            var processTime = (decimal)Sql(@"SELECT avg(CASE WHEN d.Inspector_Id IS NULL OR d.Inspector_Id = v.Inspector_Id THEN 1 ELSE 2 END)
-                FROM AdministrativeViolation v LEFT JOIN AdministrationViolationDecision d ON d.Id = v.AdministrationViolationDecision_Id");
             var expected = new[]
             {
                 "3.1.1", "2", "3.1.2", "1", "3.1.14", string.Format("{0:0.00}", 25.5m), "3.3.2", "3",
                 "3.4.1", "4", "3.4.2", "2", "3.4.3", string.Format("{0:0.00}%", 33.33m), "3.4.4", 4000.00m.ToString(),
                 "3.4.5", string.Format("{0:0.00}%", 50m), "3.4.6", 600.00m.ToString(), "3.4.7", string.Format("{0:0.00}%", 15m),
-                "3.4.8", string.Format("{0:0.00}", 2000m), "3.4.9", string.Format("{0:0.00}", processTime), "3.6.1.2", "2"
+                "3.4.8", string.Format("{0:0.00}", 2000m), "3.4.9", string.Format("{0:0.00}", 1.25m), "3.6.1.2", "2"
             };
             for (var i = 0; i < expected.Length; i += 2)
             {

@@ -132,6 +132,8 @@ namespace IS.DaldeNia.UI.Revision.Tests
         public void J2_ApprovedPlanWithoutNumberAndBadOgrnIsRefusedWithEveryMessage()
         {
             var viewModel = new RevisionPlanEditViewModel(ExecuteType.Add, null, _view);
+            // The user's inspector was not found: the plan is still checked.
+            viewModel.Model.Inspector = null;
             viewModel.Model.IsApproved = true;
             viewModel.Model.ControlAuthorityName = "Главная инспекция";
             viewModel.Model.ControlAuthorityOgrn = "102770";

@@ -45,7 +45,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
 
         private static RevisionScheduledView Scheduled(long id, string person, bool hasResult)
         {
-            return new RevisionScheduledView { Id = id, PersonName = person, Inn = "7701" + id, StartDate = March15, CalculatedEndDate = March15.Date.AddDays(20), RevisionType = "Выездная и документарная", HasResult = hasResult, EliminatedViolationsCount = hasResult ? 1 : 0, NumberERP = "ЕРП-" + id, CancellationReasons = hasResult ? null : "Ликвидация" };
+            return new RevisionScheduledView { Id = id, PersonName = person, Inn = "7701" + id, StartDate = March15, CalculatedEndDate = March15.Date.AddDays(20), RevisionType = "Выездная и документарная", HasResult = hasResult, EliminatedViolationsCount = hasResult ? 1 : 0, NumberERP = "ЕРП-" + id, IsCancelled = !hasResult, CancellationReasons = hasResult ? null : "Ликвидация" };
         }
 
         private static RevisionUnscheduledView Unscheduled(long id, string person)
@@ -124,8 +124,8 @@ namespace IS.DaldeNia.UI.Revision.Tests
             var file = Print(() => RevisionPrintHelper.PrintRevisionUnscheduled(rows, new DateTime(2025, 1, 1), null));
 
             Assert.Contains("за период с 01.01.2025 по  ", file);
-            Assert.Contains("| 1 | ООО Ромашка | 15.03.2025 / 20.03.2025 | плановая документарная | ст. 10 ФЗ-294 (1) |", file);
-            Assert.Contains("| 2 | ИП Сидоров | 15.03.2025 / 20.03.2025 | плановая документарная | ст. 10 ФЗ-294 (2) |", file);
+            Assert.Contains("| 1 | ООО Ромашка | 15.03.2025 / 20.03.2025 | внеплановая документарная | ст. 10 ФЗ-294 (1) |", file);
+            Assert.Contains("| 2 | ИП Сидоров | 15.03.2025 / 20.03.2025 | внеплановая документарная | ст. 10 ФЗ-294 (2) |", file);
         }
 
         [Fact]
@@ -166,6 +166,11 @@ namespace IS.DaldeNia.UI.Revision.Tests
             Assert.Contains("По адресу/адресам: ул. Ленина, 1", file);
             Assert.Contains("была проведена внеплановая документарная выездная проверка в отношении: ИП Сидоров", file);
             Assert.Contains("с 10 час. 30 мин. до 10 час. 30 мин. Продолжительность 10:30", file);
+
+            // A result with an inspection date but no act date is printed with the duration blank.
+            result.ActDate = null;
+            file = Print(() => RevisionPrintHelper.PrintRevisionUnsheldued(Revision("ИП Сидоров"), result));
+            Assert.Contains("с 10 час. 30 мин. до 10 час. 30 мин. Продолжительность  ", file);
         }
     }
 }

@@ -120,6 +120,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         public void J11_UnscheduledRegisterShowsTheInspectionsOfTheInspectorateAndPeriod()
         {
             var own = NewRevision(Main, new DateTime(2042, 3, 1), isScheduled: false);
+            var lastDay = NewRevision(Main, new DateTime(2042, 12, 31, 18, 0, 0), isScheduled: false);
             var other = NewRevision(Other, new DateTime(2042, 3, 1), isScheduled: false);
             NewRevision(Main, new DateTime(2042, 3, 1));
             NewRevision(Main, new DateTime(2043, 1, 1), isScheduled: false);
@@ -128,7 +129,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
             viewModel.StartDate = new DateTime(2042, 1, 1);
             viewModel.EndDate = new DateTime(2042, 12, 31);
             viewModel.RefreshCommand.Execute(null);
-            Assert.Equal(new[] { own.Id }, Ids(viewModel.DataCollection));
+            Assert.Equal(new[] { own.Id, lastDay.Id }, Ids(viewModel.DataCollection));
 
             viewModel.Search(Other, viewModel.StartDate, viewModel.EndDate, null);
             Assert.Equal(new[] { other.Id }, Ids(viewModel.DataCollection));

@@ -396,9 +396,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 averagePaidFinesPerAPerson.Value = string.Format("{0:0.00}", fineSum.Value / fineCount);
             }
 
-            // Reads every violation without an inspectorate filter; a case scores 1 when the
-            // decision inspector is missing or the same, else 2.
-            var processTimes = GetDAO<AdministrativeViolationDAO>().GetAll().Select(x =>
+            // Reads the inspectorate's violations (all with no inspectorate); a case scores 1 when
+            // the decision inspector is missing or the same, else 2.
+            var processTimes = GetDAO<AdministrativeViolationDAO>().GetForInspectorate(inspectorateId).Select(x =>
             {
                 var inspectorId = x.Inspector_Id;
                 var decisionInspectorId = x.AdministrationViolationDecision?.Inspector_Id;

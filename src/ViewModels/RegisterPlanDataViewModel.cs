@@ -285,7 +285,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 // A row that is not a RevisionPlanView is added as null.
                 list.Add(dataCollection.GetItemAt(i) as RevisionPlanView);
             }
-		    RevisionPrintHelper.PrintRegisterPlan(list, ClientOptionManager.TemplatesType, Current.Inspectorate.Name);
+		    RevisionPrintHelper.PrintRegisterPlan(list, ClientOptionManager.TemplatesType, Current.Inspectorate?.Name);
 	    }
 	    
 	    private void PrintPlan()
@@ -295,7 +295,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 RevisionScheduledViewDAO revisionScheduledViewDAO = GetDAO<RevisionScheduledViewDAO>();
                 // Inspections are printed in descending ResolutionSerieNumber order.
                 var list = revisionScheduledViewDAO.PrintPlan(SelectedItem.Id).OrderByDescending(x => x.ResolutionSerieNumber);
-                RevisionPrintHelper.PrintPlan(SelectedItem, ClientOptionManager.TemplatesType, Current.Inspectorate.LongPrintName, list);
+                RevisionPrintHelper.PrintPlan(SelectedItem, ClientOptionManager.TemplatesType, Current.Inspectorate?.LongPrintName, list);
             }
         }
         #endregion

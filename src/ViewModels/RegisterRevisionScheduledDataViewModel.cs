@@ -383,7 +383,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             {
                 // The register is labelled with the user's own inspectorate name, not the
                 // filter's.
-                RevisionPrintHelper.RegisterRevisionScheduled(DataCollection, StartDate, EndDate, Current.Inspectorate.Name, ClientOptionManager.TemplatesType);
+                RevisionPrintHelper.RegisterRevisionScheduled(DataCollection, StartDate, EndDate, Current.Inspectorate?.Name, ClientOptionManager.TemplatesType);
             }
             catch (Exception ex)
             {

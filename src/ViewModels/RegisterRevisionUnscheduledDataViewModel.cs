@@ -70,16 +70,16 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         #region Обновление элемента коллекции
         protected override void RefreshCollection(RevisionUnscheduledView item)
         {
-            // Runs the query only once construction has finished. Unlike the scheduled register,
-            // EndDate is passed as it is, without EndOfDay.
+            // Runs the query only once construction has finished. As in the scheduled register,
+            // the period ends at the end of EndDate's day.
             if (_initialized)
-                CollectionHelper.Refresh(DataCollection, Client.Search(Inspectorate, StartDate, EndDate), item);
+                CollectionHelper.Refresh(DataCollection, Client.Search(Inspectorate, StartDate, EndDate.EndOfDay()), item);
         }
 
         public void Search(Inspectorate inspectorate, DateTime? beginDate, DateTime? endDate, RevisionUnscheduledView item)
         {
-            // endDate is passed unchanged, so its time part limits the results on the last day.
-            CollectionHelper.Refresh(DataCollection, Client.Search(inspectorate, beginDate, endDate), item);
+            // The whole last day is included, whatever the time part of endDate.
+            CollectionHelper.Refresh(DataCollection, Client.Search(inspectorate, beginDate, endDate.EndOfDay()), item);
         }
         #endregion
 
@@ -303,7 +303,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             try
             {
                 // The header uses the current user's inspectorate name.
-                RevisionPrintHelper.RegisterRevisionUnscheduled(DataCollection, StartDate, EndDate, Current.Inspectorate.Name, ClientOptionManager.TemplatesType);
+                RevisionPrintHelper.RegisterRevisionUnscheduled(DataCollection, StartDate, EndDate, Current.Inspectorate?.Name, ClientOptionManager.TemplatesType);
             }
             catch (Exception ex)
             {

@@ -73,9 +73,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 				lErrors.Add("Не заполнено поле ОГРН контролирующего органа");
 			if (String.IsNullOrEmpty(Model.FunctionNumber))
 				lErrors.Add("Не заполнено поле Номер услуги в ФРГУ");
-            // Inspector is dereferenced without a null check, so a plan with no inspector throws
-            // here.
-            if (Model.Inspector.FullName.Length > 128)
+            if (Model.Inspector?.FullName?.Length > 128)
                 lErrors.Add("Имя инспектора должно содержать не более 128 символов.");
             if (Model.ControlAuthorityName?.Length > 128)
                 lErrors.Add("Наименование контролирующего органа должно содержать не более 128 символов.");
@@ -83,7 +81,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             // the "not filled" message.
             if (Model.ControlAuthorityOgrn?.Length != 13)
                 lErrors.Add("ОГРН контролирующего органа должно содержать 13 символов");
-            if (Model.Inspector.FullName?.Length > 128)
+            if (Model.Inspector?.FullName?.Length > 128)
                 lErrors.Add("Длина имени инспектора превышает 128 символов");
 
 			// All errors are collected and shown together in one message, one per line.

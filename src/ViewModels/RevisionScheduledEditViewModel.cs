@@ -115,12 +115,12 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                             RevisionModel.ERPChanged = true;
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         // Any failure while loading the person or building the violation view
                         // model is reported with this single message, which carries the revision
-                        // id.
-                        throw new ApplicationException($"Отсутствует результат проверки revision_id = {RevisionModel.Id}");
+                        // id and the failure itself.
+                        throw new ApplicationException($"Отсутствует результат проверки revision_id = {item.Id}", ex);
                     }
                 }
             }
@@ -168,7 +168,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 Model = new RevisionScheduledView { Id = RevisionModel.Id };
                 RaiseExecutionFinishedEvent(Model);
             }
-            base.SaveAndExit();
+            else
+                base.SaveAndExit();
 
 
             var revisionPlan = GetDAO<RevisionPlanDAO>();
@@ -252,7 +253,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 
         public void SaveRevision()
         {
-            if (IsValidate())
+            if (ValidateFields())
             {
                 switch (_executeType)
                 {
@@ -339,7 +340,10 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                     if (RevisionModel.RevisionResult.Count() == 0)
                         RevisionModel.RevisionResult.Add(value);
                     else
-                        RevisionModel.RevisionResult.ToArray()[0] = value;
+                    {
+                        RevisionModel.RevisionResult.Remove(RevisionResultModel);
+                        RevisionModel.RevisionResult.Add(value);
+                    }
 
                     OnPropertyChanged(() => RevisionResultModel);
                 }
@@ -478,15 +482,16 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 return;
 
             // Splits on spaces and drops empty entries, so repeated spaces do not produce empty
-            // tokens. Replace then swaps every occurrence of a matching token anywhere in the
-            // string, including inside longer words, not only the whole token.
+            // tokens. Only whole tokens are swapped for their full names, which are not expanded
+            // again.
             var personSplit = RevisionModel.ERPPersonName.Split(new string[] { " " }, StringSplitOptions.RemoveEmptyEntries);
-            foreach(var split in personSplit)
+            for (var i = 0; i < personSplit.Length; i++)
             {
+                var split = personSplit[i];
                 if (Abbreviations.Exists(x => x.ShortName == split))
                 {
-                    RevisionModel.ERPPersonName = RevisionModel.ERPPersonName.Replace(split,
-                        Abbreviations.Find(x => x.ShortName == split).FullName);
+                    personSplit[i] = Abbreviations.Find(x => x.ShortName == split).FullName;
+                    RevisionModel.ERPPersonName = string.Join(" ", personSplit);
                     OnPropertyChanged(() => RevisionModel.ERPPersonName);
                 }
             }

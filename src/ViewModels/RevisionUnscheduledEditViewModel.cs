@@ -158,9 +158,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                             RevisionModel.ERPChanged = true;
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-                        throw new ApplicationException(String.Format("Отсутствует результат проверки revision_id = {0}", RevisionModel.Id));
+                        throw new ApplicationException(String.Format("Отсутствует результат проверки revision_id = {0}", item.Id), ex);
                     }
                 }
             }
@@ -268,9 +268,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         /// </summary>
         public void SaveRevision()
         {
-            // Uses the base IsValidate rather than ValidateFields, so the required-field checks
-            // above do not run here.
-            if (!IsValidate())
+            // The required-field checks of SaveAndExit apply here too.
+            if (!ValidateFields())
             {
                 return;
             }
@@ -331,9 +330,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                     }
                     else
                     {
-                        // Assigning into the array made by ToArray does not change
-                        // RevisionModel.RevisionResult.
-                        RevisionModel.RevisionResult.ToArray()[0] = value;
+                        RevisionModel.RevisionResult.Remove(RevisionResultModel);
+                        RevisionModel.RevisionResult.Add(value);
                     }
                     OnPropertyChanged(() => RevisionResultModel);
                 }
@@ -509,10 +507,10 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 
                 if (Abbreviations.Exists(x => x.ShortName == word))
                 {
-                    // Replace acts on substrings, so a short name that also appears inside other
-                    // words gets expanded there too. For a short form "ООО", "ООО Альфа" would
-                    // become the full name followed by " Альфа".
-                    RevisionModel.ERPPersonName = RevisionModel.ERPPersonName.Replace(word, Abbreviations.Find(x => x.ShortName == word).FullName);
+                    // Only the whole word is replaced: for a short form "ООО", "ООО Альфа" becomes
+                    // the full name followed by " Альфа".
+                    allWordNameArray[i] = Abbreviations.Find(x => x.ShortName == word).FullName;
+                    RevisionModel.ERPPersonName = string.Join(" ", allWordNameArray);
                     OnPropertyChanged(() => RevisionModel.ERPPersonName);
                 }
             }

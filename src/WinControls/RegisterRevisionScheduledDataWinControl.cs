@@ -129,7 +129,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
                     components.Dispose();
             }
 
-            if (_viewModel != null)
+            if (disposing && _viewModel != null)
                 _viewModel.Dispose();
 
             base.Dispose(disposing);
@@ -143,7 +143,8 @@ namespace IS.DaldeNia.UI.Revision.WinControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager();
+            this.components = new System.ComponentModel.Container();
+            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -171,7 +172,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             this.colInspectorate_Id1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colId2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcData = new IS.DaldeNia.UI.Common.WinControls.DataGridControl();
-            this.revisionScheduledViewBindingSource = new System.Windows.Forms.BindingSource();
+            this.revisionScheduledViewBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gvData = new IS.DaldeNia.UI.Common.WinControls.DataGridView();
             this.colInspectorateCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colOrderDate = new DevExpress.XtraGrid.Columns.GridColumn();

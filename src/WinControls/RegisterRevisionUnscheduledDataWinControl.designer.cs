@@ -90,7 +90,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
                 components.Dispose();
             }
 
-            if (_viewModel != null)
+            if (disposing && _viewModel != null)
             {
                 _viewModel.Dispose();
             }
@@ -107,7 +107,8 @@ namespace IS.DaldeNia.UI.Revision.WinControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager();
+            this.components = new System.ComponentModel.Container();
+            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -135,7 +136,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             this.colInspectorate_Id1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colId2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcData = new IS.DaldeNia.UI.Common.WinControls.DataGridControl();
-            this.revisionUnscheduledViewBindingSource = new System.Windows.Forms.BindingSource();
+            this.revisionUnscheduledViewBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gvData = new IS.DaldeNia.UI.Common.WinControls.DataGridView();
             this.colInspectorateCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colRevisionFoundation = new DevExpress.XtraGrid.Columns.GridColumn();

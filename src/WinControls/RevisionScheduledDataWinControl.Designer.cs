@@ -15,7 +15,8 @@ namespace IS.DaldeNia.UI.Revision.WinControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager();
+            this.components = new System.ComponentModel.Container();
+            this.bmData = new IS.DaldeNia.UI.Common.WinControls.DataBarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
@@ -43,7 +44,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             this.colInspectorate_Id1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colId2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcData = new IS.DaldeNia.UI.Common.WinControls.DataGridControl();
-            this.revisionScheduledViewBindingSource = new System.Windows.Forms.BindingSource();
+            this.revisionScheduledViewBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gvData = new IS.DaldeNia.UI.Common.WinControls.DataGridView();
             this.colInspectorateCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colOrderDate = new DevExpress.XtraGrid.Columns.GridColumn();

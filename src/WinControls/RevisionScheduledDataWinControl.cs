@@ -123,7 +123,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             }
             // This control owns the view model it received through ViewModel and disposes it along
             // with itself.
-            if (_viewModel != null)
+            if (disposing && _viewModel != null)
             {
                 _viewModel.Dispose();
             }

@@ -91,7 +91,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             }
             // The control owns the view model it was given, so it disposes it along with its own
             // components.
-            if (_viewModel != null)
+            if (disposing && _viewModel != null)
             {
                 _viewModel.Dispose();
             }

@@ -3197,7 +3197,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.lciDurationDays.Control = this.seDurationDays;
             this.lciDurationDays.CustomizationFormText = "Дней";
             this.lciDurationDays.Location = new System.Drawing.Point(0, 17);
-            this.lciDurationDays.Name = "lci";
+            this.lciDurationDays.Name = "lciDurationDays";
             this.lciDurationDays.Size = new System.Drawing.Size(121, 24);
             this.lciDurationDays.Text = "Дней";
             this.lciDurationDays.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;

@@ -48,6 +48,13 @@ namespace IS.DaldeNia.DAL.AdministrativeViolation
         {
             return Find("WHERE RevisionViolation_Id = @revisionViolationId", new { revisionViolationId }).FirstOrDefault();
         }
+
+        /// <summary>Protocols drawn up by the inspectorate's inspectors (all when the id is null).</summary>
+        public List<Core.Data.AdministrativeViolation> GetForInspectorate(long? inspectorateId)
+        {
+            return Find("WHERE (@inspectorateId IS NULL OR Inspector_Id IN (SELECT Id FROM Inspector WHERE Inspectorate_Id = @inspectorateId))",
+                new { inspectorateId });
+        }
     }
 
     public class AdministrativePrescriptionDAO : BaseDAO<AdministrativePrescription>

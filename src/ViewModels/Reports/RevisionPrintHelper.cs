@@ -94,53 +94,55 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 return;
             }
 
-            wBC = ExcelHelper.GetSheet(wT, 1);
-
-            // The format string has no placeholder, so the title is always the fixed text.
-            ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр планов", string.Empty));
-            ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", inspectorateName));
-
-            // One row per plan and 8 columns. The array is passed to Excel in a single call
-            // instead of cell by cell.
-            var dataCollectionArray = new object[dataCollection.Count, columnCount];
-
-            for (var i = 0; i < dataCollection.Count; i++)
+            try
             {
-                var item = dataCollection[i];
+                wBC = ExcelHelper.GetSheet(wT, 1);
 
-                // Column 1 holds a running number starting at 1, not a database id.
-                dataCollectionArray[i, 0] = i + 1;
-                dataCollectionArray[i, 1] = item.InspectorateCode;
+                // The format string has no placeholder, so the title is always the fixed text.
+                ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр планов", string.Empty));
+                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", inspectorateName));
 
-                dataCollectionArray[i, 2] = item.Year;
-                dataCollectionArray[i, 3] = item.Number;
-                dataCollectionArray[i, 4] = item.Comment;
-                dataCollectionArray[i, 5] = item.IsApproved ? "Да" : "Нет";
-                dataCollectionArray[i, 6] = item.InspectorFullName;
-                dataCollectionArray[i, 7] = item.IsExecuted? "Да" : "Нет";
+                // One row per plan and 8 columns. The array is passed to Excel in a single call
+                // instead of cell by cell.
+                var dataCollectionArray = new object[dataCollection.Count, columnCount];
+
+                for (var i = 0; i < dataCollection.Count; i++)
+                {
+                    var item = dataCollection[i];
+
+                    // Column 1 holds a running number starting at 1, not a database id.
+                    dataCollectionArray[i, 0] = i + 1;
+                    dataCollectionArray[i, 1] = item.InspectorateCode;
+
+                    dataCollectionArray[i, 2] = item.Year;
+                    dataCollectionArray[i, 3] = item.Number;
+                    dataCollectionArray[i, 4] = item.Comment;
+                    dataCollectionArray[i, 5] = item.IsApproved ? "Да" : "Нет";
+                    dataCollectionArray[i, 6] = item.InspectorFullName;
+                    dataCollectionArray[i, 7] = item.IsExecuted? "Да" : "Нет";
+                }
+
+                // Length is rows times columns, so this is zero only when the list is empty.
+                if (dataCollectionArray.Length > 0)
+                {
+                    // Data starts at sheet row 8. The last row is Count + 7, so 3 plans fill rows 8 to
+                    // 10.
+                    ExcelHelper.SetCellValues(wBC, 8, 1, (dataCollection.Count + 7), columnCount, dataCollectionArray);
+                }
+
+                // With an empty list the range becomes row 8 to row 7, which is still passed to
+                // MakeTableAtRange.
+                ExcelHelper.MakeTableAtRange(wBC, 8, 1, (dataCollection.Count + 7), columnCount, false, true);
             }
-
-            // Length is rows times columns, so this is zero only when the list is empty.
-            if (dataCollectionArray.Length > 0)
+            finally
             {
-                // Data starts at sheet row 8. The last row is Count + 7, so 3 plans fill rows 8 to
-                // 10.
-                ExcelHelper.SetCellValues(wBC, 8, 1, (dataCollection.Count + 7), columnCount, dataCollectionArray);
+                // Задать исходный параметр
+                if (previousReferenceStyle != null)
+                {
+                    ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
+                }
+                ExcelHelper.ReleaseExcel(excel, wT, null, null);
             }
-
-            // With an empty list the range becomes row 8 to row 7, which is still passed to
-            // MakeTableAtRange.
-            ExcelHelper.MakeTableAtRange(wBC, 8, 1, (dataCollection.Count + 7), columnCount, false, true);
-
-            // Задать исходный параметр
-            if (previousReferenceStyle != null)
-            {
-                ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
-            }
-
-            // This is not in a finally block. An exception before this line leaves Excel open and
-            // the reference style changed.
-            ExcelHelper.ReleaseExcel(excel, wT, null, null);
         }
 
         /// <summary>
@@ -188,94 +190,98 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                     return;
                 }
 
-                wBC = ExcelHelper.GetSheet(wT, 1);
-
-                // A plan without a year gets an empty sheet name and empty year cells.
-                var year = !itemPlan.Year.HasValue ? string.Empty : itemPlan.Year.ToString();
-
-                ExcelHelper.SetSheetName(wBC, year);
-                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", year));
-                // The print date is written as yyyyMMdd, e.g. 20240131, not in the dd.MM.yyyy
-                // format used elsewhere.
-                ExcelHelper.SetCell(wBC, 3, 1, string.Format("{0:yyyyMMdd}", DateTime.Now));
-                ExcelHelper.SetCell(wBC, 3, 3, string.Format("{0}", itemPlan.Number));
-                ExcelHelper.SetCell(wBC, 19, 12, string.Format("{0}", year));
-                ExcelHelper.SetCell(wBC, 10, 4, string.Format("{0}", inspectorateName));
-
-                var listRevisionScheduledViewFiltered = new List<RevisionScheduledView>();
-
-                // The input order is kept as given by the caller, so the first row of an Id that
-                // is met wins the "first occurrence" slot described below.
-                foreach (var item in listRevisionScheduledView)
+                try
                 {
-                    // Keeps the first occurrence of every Id. A later row whose Id is already in
-                    // the list is dropped only when it has neither a resolution number nor an
-                    // activation date; any later row that has one of them is added as well, so the
-                    // same Id can occupy several rows. The lookup scans the growing list on every
-                    // pass, so the cost is quadratic in the number of rows.
-                    if (listRevisionScheduledViewFiltered.FindAll(x => x.Id == item.Id).Count != 0)
+                    wBC = ExcelHelper.GetSheet(wT, 1);
+
+                    // A plan without a year gets an empty sheet name and empty year cells.
+                    var year = !itemPlan.Year.HasValue ? string.Empty : itemPlan.Year.ToString();
+
+                    ExcelHelper.SetSheetName(wBC, year);
+                    ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", year));
+                    // The print date is written as yyyyMMdd, e.g. 20240131, not in the dd.MM.yyyy
+                    // format used elsewhere.
+                    ExcelHelper.SetCell(wBC, 3, 1, string.Format("{0:yyyyMMdd}", DateTime.Now));
+                    ExcelHelper.SetCell(wBC, 3, 3, string.Format("{0}", itemPlan.Number));
+                    ExcelHelper.SetCell(wBC, 19, 12, string.Format("{0}", year));
+                    ExcelHelper.SetCell(wBC, 10, 4, string.Format("{0}", inspectorateName));
+
+                    var listRevisionScheduledViewFiltered = new List<RevisionScheduledView>();
+
+                    // The input order is kept as given by the caller, so the first row of an Id that
+                    // is met wins the "first occurrence" slot described below.
+                    foreach (var item in listRevisionScheduledView)
                     {
-                        if (String.IsNullOrEmpty(item.ResolutionSerieNumber))
+                        // Keeps the first occurrence of every Id. A later row whose Id is already in
+                        // the list is dropped only when it has neither a resolution number nor an
+                        // activation date; any later row that has one of them is added as well, so the
+                        // same Id can occupy several rows. The lookup scans the growing list on every
+                        // pass, so the cost is quadratic in the number of rows.
+                        if (listRevisionScheduledViewFiltered.FindAll(x => x.Id == item.Id).Count != 0)
                         {
-                            if (!item.ActivateDate.HasValue)
+                            if (String.IsNullOrEmpty(item.ResolutionSerieNumber))
                             {
-                                continue;
+                                if (!item.ActivateDate.HasValue)
+                                {
+                                    continue;
+                                }
                             }
                         }
+
+                        listRevisionScheduledViewFiltered.Add(item);
                     }
 
-                    listRevisionScheduledViewFiltered.Add(item);
+                    var dataCollectionArray = new object[listRevisionScheduledViewFiltered.Count, columnCount];
+
+                    for (var i = 0; i < listRevisionScheduledViewFiltered.Count; i++)
+                    {
+                        // ElementAt on a List uses the indexer, so the lookup takes constant time.
+                        var item = listRevisionScheduledViewFiltered.ElementAt(i);
+
+                        dataCollectionArray[i, 0] = i + 1;
+                        dataCollectionArray[i, 1] = item.PersonName;
+                        dataCollectionArray[i, 2] = item.PersonLocation;
+                        dataCollectionArray[i, 3] = item.ActivityLocation;
+                        dataCollectionArray[i, 4] = item.ObjectsLocation;
+
+                        dataCollectionArray[i, 5] = item.Ogrn;
+                        dataCollectionArray[i, 6] = item.Inn;
+                        dataCollectionArray[i, 7] = item.Purpose;
+                        // A null date formats as an empty string, not as "01.01.0001".
+                        dataCollectionArray[i, 8] = string.Format("{0:" + simpledate + "}", item.RegistrationDate);
+                        dataCollectionArray[i, 9] = string.Format("{0:" + simpledate + "}", item.LastEndDate);
+                        dataCollectionArray[i, 10] = string.Format("{0:" + simpledate + "}", item.ActivityBeginDate);
+                        dataCollectionArray[i, 11] = item.OtherLawFoundations;
+                        dataCollectionArray[i, 12] = string.Format("{0:" + simpledate + "}", item.StartDate);
+                        dataCollectionArray[i, 13] = item.TermDays;
+                        dataCollectionArray[i, 14] = item.TermHours;
+                        dataCollectionArray[i, 15] = item.RevisionType;
+                        dataCollectionArray[i, 16] = item.ControlAuthorityNameJoint;
+                        dataCollectionArray[i, 17] = item.ResolutionSerieNumber;
+                        dataCollectionArray[i, 18] = string.Format("{0:" + simpledate + "}", item.ActivateDate);
+                        dataCollectionArray[i, 19] = string.Format("{0:" + simpledate + "}", item.CalculatedEndDate);
+                    }
+
+                    if (dataCollectionArray.Length > 0)
+                    {
+                        // Rows start at 38. With 2 items the range is rows 38 to 39, columns 1 to 27.
+                        ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                        // Table formatting covers columns 2 to 26; columns 1 and 27 are left out here.
+                        ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 2, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount - 1), false, true);
+                        // A second one-column range at column 28, just past the written data, is also
+                        // formatted.
+                        ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, (columnCount + 1), (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount + 1), false, true);
+                    }
                 }
-
-                var dataCollectionArray = new object[listRevisionScheduledViewFiltered.Count, columnCount];
-
-                for (var i = 0; i < listRevisionScheduledViewFiltered.Count; i++)
+                finally
                 {
-                    // ElementAt on a List uses the indexer, so the lookup takes constant time.
-                    var item = listRevisionScheduledViewFiltered.ElementAt(i);
-
-                    dataCollectionArray[i, 0] = i + 1;
-                    dataCollectionArray[i, 1] = item.PersonName;
-                    dataCollectionArray[i, 2] = item.PersonLocation;
-                    dataCollectionArray[i, 3] = item.ActivityLocation;
-                    dataCollectionArray[i, 4] = item.ObjectsLocation;
-
-                    dataCollectionArray[i, 5] = item.Ogrn;
-                    dataCollectionArray[i, 6] = item.Inn;
-                    dataCollectionArray[i, 7] = item.Purpose;
-                    // A null date formats as an empty string, not as "01.01.0001".
-                    dataCollectionArray[i, 8] = string.Format("{0:" + simpledate + "}", item.RegistrationDate);
-                    dataCollectionArray[i, 9] = string.Format("{0:" + simpledate + "}", item.LastEndDate);
-                    dataCollectionArray[i, 10] = string.Format("{0:" + simpledate + "}", item.ActivityBeginDate);
-                    dataCollectionArray[i, 11] = item.OtherLawFoundations;
-                    dataCollectionArray[i, 12] = string.Format("{0:" + simpledate + "}", item.StartDate);
-                    dataCollectionArray[i, 13] = item.TermDays;
-                    dataCollectionArray[i, 14] = item.TermHours;
-                    dataCollectionArray[i, 15] = item.RevisionType;
-                    dataCollectionArray[i, 16] = item.ControlAuthorityNameJoint;
-                    dataCollectionArray[i, 17] = item.ResolutionSerieNumber;
-                    dataCollectionArray[i, 18] = string.Format("{0:" + simpledate + "}", item.ActivateDate);
-                    dataCollectionArray[i, 19] = string.Format("{0:" + simpledate + "}", item.CalculatedEndDate);
+                    // Задать исходный параметр
+                    if (previousReferenceStyle != null)
+                    {
+                        ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
+                    }
+                    ExcelHelper.ReleaseExcel(excel, wT, null, null);
                 }
-
-                if (dataCollectionArray.Length > 0)
-                {
-                    // Rows start at 38. With 2 items the range is rows 38 to 39, columns 1 to 27.
-                    ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
-                    // Table formatting covers columns 2 to 26; columns 1 and 27 are left out here.
-                    ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 2, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount - 1), false, true);
-                    // A second one-column range at column 28, just past the written data, is also
-                    // formatted.
-                    ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, (columnCount + 1), (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount + 1), false, true);
-                }
-
-                // Задать исходный параметр
-                if (previousReferenceStyle != null)
-                {
-                    ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
-                }
-                // As in the other Excel printers, an earlier exception skips this release.
-                ExcelHelper.ReleaseExcel(excel, wT, null, null);
             }
         }
 
@@ -479,8 +485,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                     // Only an exact match of the combined type name is reworded; the value is not
                     // lowercased and gets no prefix, unlike the card.
                     WordHelper.SetCell(doc, tableNumber, rowNumber + 2, 4, item.RevisionType == REVISION_TYPE_REPLACE_FROM ? REVISION_TYPE_REPLACE_TO : item.RevisionType);
-                    // A row with a result prints "проведена"; any other row prints "отклонена".
-                    WordHelper.SetCell(doc, tableNumber, rowNumber + 2, 5, item.HasResult ? REVISION_NOT_CANCELLED : REVISION_CANCELLED);
+                    // A cancelled row prints "отклонена"; any other row prints "проведена".
+                    WordHelper.SetCell(doc, tableNumber, rowNumber + 2, 5, item.IsCancelled ? REVISION_CANCELLED : REVISION_NOT_CANCELLED);
                     WordHelper.SetCell(doc, tableNumber, rowNumber + 2, 6, item.CancellationReasons);
 
                     j++;
@@ -547,76 +553,81 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 return;
             }
 
-            wBC = ExcelHelper.GetSheet(wT, 1);
-
-            // Null dates format as empty, so the title then reads "c  по ".
-            ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр плановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
-            ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", Inspectoratename));
-
-            RangeListCollectionView items = dataCollection;
-
-            var dataCollectionArray = new object[items.Count, columnCount];
-
-            for (var i = 0; i < items.Count; i++)
+            try
             {
-                // A non-RevisionScheduledView item becomes null, and the next line throws.
-                var item = items.GetItemAt(i) as RevisionScheduledView;
+                wBC = ExcelHelper.GetSheet(wT, 1);
 
-                dataCollectionArray[i, 0] = i + 1;
-                dataCollectionArray[i, 1] = item.InspectorateCode;
-                // Dates are passed as DateTime objects, so Excel formats them itself, unlike the
-                // plan sheet, which passes text.
-                dataCollectionArray[i, 2] = item.OrderDate;
-                dataCollectionArray[i, 3] = item.OrderNumber;
-                dataCollectionArray[i, 4] = item.ProlongationOrderDate;
-                dataCollectionArray[i, 5] = item.StartDate;
-                dataCollectionArray[i, 6] = item.Purpose;
-                dataCollectionArray[i, 7] = item.NumberERP;
-                dataCollectionArray[i, 8] = item.RevisionType;
-                dataCollectionArray[i, 9] = item.TermDays;
-                dataCollectionArray[i, 10] = item.TermHours;
-                dataCollectionArray[i, 11] = item.ControlAuthorityName;
-                dataCollectionArray[i, 12] = item.ExecutiveName;
-                dataCollectionArray[i, 13] = item.ExecutivePost;
-                dataCollectionArray[i, 14] = item.FunctionNumber;
-                dataCollectionArray[i, 15] = item.ControlAuthorityNameJoint;
-                dataCollectionArray[i, 16] = item.ControlAuthorityComment;
-                dataCollectionArray[i, 17] = item.RegistrationDate;
-                dataCollectionArray[i, 18] = item.LastEndDate;
-                dataCollectionArray[i, 19] = item.ActivityBeginDate;
-                dataCollectionArray[i, 20] = item.OtherLawFoundations;
-                dataCollectionArray[i, 21] = item.PersonName;
-                dataCollectionArray[i, 22] = item.RegisterName;
-                dataCollectionArray[i, 23] = item.Ogrn;
-                dataCollectionArray[i, 24] = item.Inn;
-                dataCollectionArray[i, 25] = item.RevisionRegisterState;
-                dataCollectionArray[i, 26] = item.RegisterLocation;
-                dataCollectionArray[i, 27] = item.PersonLocation;
-                dataCollectionArray[i, 28] = item.ActivityLocation;
-                dataCollectionArray[i, 29] = item.ObjectsLocation;
-                dataCollectionArray[i, 30] = item.NotificationDate;
-                dataCollectionArray[i, 31] = item.RevisionNotificationType;
-                dataCollectionArray[i, 32] = item.IsNeedUnscheduled ? "Да" : "Нет";
-                dataCollectionArray[i, 33] = item.IsCancelled ? "Да" : "Нет";
-                dataCollectionArray[i, 34] = item.CancellationReasons;
+                // Null dates format as empty, so the title then reads "c  по ".
+                ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр плановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
+                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", Inspectoratename));
+
+                RangeListCollectionView items = dataCollection;
+
+                var dataCollectionArray = new object[items.Count, columnCount];
+
+                for (var i = 0; i < items.Count; i++)
+                {
+                    // A non-RevisionScheduledView item becomes null, and the next line throws.
+                    var item = items.GetItemAt(i) as RevisionScheduledView;
+
+                    dataCollectionArray[i, 0] = i + 1;
+                    dataCollectionArray[i, 1] = item.InspectorateCode;
+                    // Dates are passed as DateTime objects, so Excel formats them itself, unlike the
+                    // plan sheet, which passes text.
+                    dataCollectionArray[i, 2] = item.OrderDate;
+                    dataCollectionArray[i, 3] = item.OrderNumber;
+                    dataCollectionArray[i, 4] = item.ProlongationOrderDate;
+                    dataCollectionArray[i, 5] = item.StartDate;
+                    dataCollectionArray[i, 6] = item.Purpose;
+                    dataCollectionArray[i, 7] = item.NumberERP;
+                    dataCollectionArray[i, 8] = item.RevisionType;
+                    dataCollectionArray[i, 9] = item.TermDays;
+                    dataCollectionArray[i, 10] = item.TermHours;
+                    dataCollectionArray[i, 11] = item.ControlAuthorityName;
+                    dataCollectionArray[i, 12] = item.ExecutiveName;
+                    dataCollectionArray[i, 13] = item.ExecutivePost;
+                    dataCollectionArray[i, 14] = item.FunctionNumber;
+                    dataCollectionArray[i, 15] = item.ControlAuthorityNameJoint;
+                    dataCollectionArray[i, 16] = item.ControlAuthorityComment;
+                    dataCollectionArray[i, 17] = item.RegistrationDate;
+                    dataCollectionArray[i, 18] = item.LastEndDate;
+                    dataCollectionArray[i, 19] = item.ActivityBeginDate;
+                    dataCollectionArray[i, 20] = item.OtherLawFoundations;
+                    dataCollectionArray[i, 21] = item.PersonName;
+                    dataCollectionArray[i, 22] = item.RegisterName;
+                    dataCollectionArray[i, 23] = item.Ogrn;
+                    dataCollectionArray[i, 24] = item.Inn;
+                    dataCollectionArray[i, 25] = item.RevisionRegisterState;
+                    dataCollectionArray[i, 26] = item.RegisterLocation;
+                    dataCollectionArray[i, 27] = item.PersonLocation;
+                    dataCollectionArray[i, 28] = item.ActivityLocation;
+                    dataCollectionArray[i, 29] = item.ObjectsLocation;
+                    dataCollectionArray[i, 30] = item.NotificationDate;
+                    dataCollectionArray[i, 31] = item.RevisionNotificationType;
+                    dataCollectionArray[i, 32] = item.IsNeedUnscheduled ? "Да" : "Нет";
+                    dataCollectionArray[i, 33] = item.IsCancelled ? "Да" : "Нет";
+                    dataCollectionArray[i, 34] = item.CancellationReasons;
+                }
+
+                if (dataCollectionArray.Length > 0)
+                {
+                    // First data row 8. With 5 items the range is rows 8 to 12.
+                    ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                }
+
+                // This runs even for an empty list, giving a range whose last row, 7, is above its
+                // first row, 8.
+                ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, false, true);
             }
-
-            if (dataCollectionArray.Length > 0)
+            finally
             {
-                // First data row 8. With 5 items the range is rows 8 to 12.
-                ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                // Задать исходный параметр
+                if (previousReferenceStyle != null)
+                {
+                    ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
+                }
+                ExcelHelper.ReleaseExcel(excel, wT, null, null);
             }
-
-            // This runs even for an empty list, giving a range whose last row, 7, is above its
-            // first row, 8.
-            ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, false, true);
-            // Задать исходный параметр
-            if (previousReferenceStyle != null)
-            {
-                ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
-            }
-
-            ExcelHelper.ReleaseExcel(excel, wT, null, null);
         }
 
         /// <summary>
@@ -670,10 +681,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                         WordHelper.SetTemplate(doc, word, "RevisionMinute", RevisionResultModel.RevisionDate.Value.ToString("mm"));
                         WordHelper.SetTemplate(doc, word, "RevisionEnd", RevisionResultModel.RevisionDate.Value.ToString("HH"));
                         WordHelper.SetTemplate(doc, word, "RevisionEndMinute", RevisionResultModel.RevisionDate.Value.ToString("mm"));
-                        // Duration is taken from ActDate, so this throws when the act date is
-                        // missing but the revision date is set. The catch turns that into the
-                        // generic error.
-                        WordHelper.SetTemplate(doc, word, "Duration", RevisionResultModel.ActDate.Value.ToString("HH:mm"));
+                        // Duration is taken from ActDate; without an act date it is left blank.
+                        WordHelper.SetTemplate(doc, word, "Duration", RevisionResultModel.ActDate.HasValue ? RevisionResultModel.ActDate.Value.ToString("HH:mm") : " ");
                     }
                 }
                 else
@@ -752,9 +761,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                     WordHelper.SetCell(doc, tableNumber, i + 1, 1, i.ToString());
                     WordHelper.SetCell(doc, tableNumber, i + 1, 2, item.PersonName);
                     WordHelper.SetCell(doc, tableNumber, i + 1, 3, (item.StartDate.HasValue ? string.Format(@"{0:" + dataFormat + "}", item.StartDate) : " ") + " / " + (item.EndDate.HasValue ? string.Format(@"{0:" + dataFormat + "}", item.EndDate) : " "));
-                    // Every row is prefixed with "плановая" even though this list holds
-                    // unscheduled checks. A null type gives just the prefix.
-                    WordHelper.SetCell(doc, tableNumber, i + 1, 4, item.RevisionType == REVISION_TYPE_REPLACE_FROM ? REVISION_TYPE + " " + REVISION_TYPE_REPLACE_TO : REVISION_TYPE + (item.RevisionType == null ? string.Empty : " " + item.RevisionType.ToLower()));
+                    // Every row is prefixed with "внеплановая", as on the card. A null type gives
+                    // just the prefix.
+                    WordHelper.SetCell(doc, tableNumber, i + 1, 4, item.RevisionType == REVISION_TYPE_REPLACE_FROM ? "внеплановая " + REVISION_TYPE_REPLACE_TO : "внеплановая" + (item.RevisionType == null ? string.Empty : " " + item.RevisionType.ToLower()));
                     WordHelper.SetCell(doc, tableNumber, i + 1, 5, item.LawFoundations);
 
                     j++;
@@ -821,70 +830,75 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 return;
             }
 
-            wBC = ExcelHelper.GetSheet(wT, 1);
-
-            ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр внеплановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
-            ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", Inspectoratename));
-
-            RangeListCollectionView items = dataCollection;
-
-            var dataCollectionArray = new object[items.Count, columnCount];
-
-            for (var i = 0; i < items.Count; i++)
+            try
             {
-                // A non-RevisionUnscheduledView item becomes null and throws on the next line.
-                var item = items.GetItemAt(i) as RevisionUnscheduledView;
+                wBC = ExcelHelper.GetSheet(wT, 1);
 
-                dataCollectionArray[i, 0] = i + 1;
-                dataCollectionArray[i, 1] = item.InspectorateCode;
-                dataCollectionArray[i, 2] = item.RevisionFoundation;
-                dataCollectionArray[i, 3] = item.RevisionLaw;
-                dataCollectionArray[i, 4] = item.OrderDate;
-                dataCollectionArray[i, 5] = item.OrderNumber;
-                dataCollectionArray[i, 6] = item.ProlongationOrderDate;
-                dataCollectionArray[i, 7] = item.StartDate;
-                dataCollectionArray[i, 8] = item.Purpose;
-                dataCollectionArray[i, 9] = item.EndDate;
-                dataCollectionArray[i, 10] = item.RevisionType;
-                dataCollectionArray[i, 11] = item.LawFoundations;
-                dataCollectionArray[i, 12] = item.ControlActions;
-                dataCollectionArray[i, 13] = item.ControlAuthorityName;
-                dataCollectionArray[i, 14] = item.ControlAuthorityAddress;
-                dataCollectionArray[i, 15] = item.ExecutiveName;
-                dataCollectionArray[i, 16] = item.ExecutivePost;
-                dataCollectionArray[i, 17] = item.FunctionNumber;
-                dataCollectionArray[i, 18] = item.ControlAuthorityNameJoint;
-                dataCollectionArray[i, 19] = item.DecisionPlace;
-                dataCollectionArray[i, 20] = item.ControlAuthorityComment;
-                dataCollectionArray[i, 21] = item.PersonName;
-                dataCollectionArray[i, 22] = item.RevisionPersonType;
-                dataCollectionArray[i, 23] = item.Ogrn;
-                dataCollectionArray[i, 24] = item.Inn;
-                dataCollectionArray[i, 25] = item.PersonLocation;
-                dataCollectionArray[i, 26] = item.FactualLocation;
-                dataCollectionArray[i, 27] = item.ActivityLocation;
-                dataCollectionArray[i, 28] = item.ObjectsLocation;
-                dataCollectionArray[i, 29] = item.NotificationDate;
-                dataCollectionArray[i, 30] = item.RevisionNotificationType;
-                dataCollectionArray[i, 31] = item.IsNeedUnscheduled ? "Да" : "Нет";
-                dataCollectionArray[i, 32] = item.IsCancelled ? "Да" : "Нет";
-                dataCollectionArray[i, 33] = item.CancellationReasons;
+                ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр внеплановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
+                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", Inspectoratename));
+
+                RangeListCollectionView items = dataCollection;
+
+                var dataCollectionArray = new object[items.Count, columnCount];
+
+                for (var i = 0; i < items.Count; i++)
+                {
+                    // A non-RevisionUnscheduledView item becomes null and throws on the next line.
+                    var item = items.GetItemAt(i) as RevisionUnscheduledView;
+
+                    dataCollectionArray[i, 0] = i + 1;
+                    dataCollectionArray[i, 1] = item.InspectorateCode;
+                    dataCollectionArray[i, 2] = item.RevisionFoundation;
+                    dataCollectionArray[i, 3] = item.RevisionLaw;
+                    dataCollectionArray[i, 4] = item.OrderDate;
+                    dataCollectionArray[i, 5] = item.OrderNumber;
+                    dataCollectionArray[i, 6] = item.ProlongationOrderDate;
+                    dataCollectionArray[i, 7] = item.StartDate;
+                    dataCollectionArray[i, 8] = item.Purpose;
+                    dataCollectionArray[i, 9] = item.EndDate;
+                    dataCollectionArray[i, 10] = item.RevisionType;
+                    dataCollectionArray[i, 11] = item.LawFoundations;
+                    dataCollectionArray[i, 12] = item.ControlActions;
+                    dataCollectionArray[i, 13] = item.ControlAuthorityName;
+                    dataCollectionArray[i, 14] = item.ControlAuthorityAddress;
+                    dataCollectionArray[i, 15] = item.ExecutiveName;
+                    dataCollectionArray[i, 16] = item.ExecutivePost;
+                    dataCollectionArray[i, 17] = item.FunctionNumber;
+                    dataCollectionArray[i, 18] = item.ControlAuthorityNameJoint;
+                    dataCollectionArray[i, 19] = item.DecisionPlace;
+                    dataCollectionArray[i, 20] = item.ControlAuthorityComment;
+                    dataCollectionArray[i, 21] = item.PersonName;
+                    dataCollectionArray[i, 22] = item.RevisionPersonType;
+                    dataCollectionArray[i, 23] = item.Ogrn;
+                    dataCollectionArray[i, 24] = item.Inn;
+                    dataCollectionArray[i, 25] = item.PersonLocation;
+                    dataCollectionArray[i, 26] = item.FactualLocation;
+                    dataCollectionArray[i, 27] = item.ActivityLocation;
+                    dataCollectionArray[i, 28] = item.ObjectsLocation;
+                    dataCollectionArray[i, 29] = item.NotificationDate;
+                    dataCollectionArray[i, 30] = item.RevisionNotificationType;
+                    dataCollectionArray[i, 31] = item.IsNeedUnscheduled ? "Да" : "Нет";
+                    dataCollectionArray[i, 32] = item.IsCancelled ? "Да" : "Нет";
+                    dataCollectionArray[i, 33] = item.CancellationReasons;
+                }
+
+                if (dataCollectionArray.Length > 0)
+                {
+                    // With 4 items the range is rows 8 to 11, columns 1 to 34.
+                    ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                }
+
+                ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, false, true);
             }
-
-            if (dataCollectionArray.Length > 0)
+            finally
             {
-                // With 4 items the range is rows 8 to 11, columns 1 to 34.
-                ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                // Задать исходный параметр
+                if (previousReferenceStyle != null)
+                {
+                    ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
+                }
+                ExcelHelper.ReleaseExcel(excel, wT, null, null);
             }
-
-            ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, false, true);
-            // Задать исходный параметр
-            if (previousReferenceStyle != null)
-            {
-                ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
-            }
-
-            ExcelHelper.ReleaseExcel(excel, wT, null, null);
         }
 
         /// <summary>
