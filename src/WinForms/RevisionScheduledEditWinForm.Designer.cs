@@ -1067,8 +1067,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.tePersonName.Name = "tePersonName";
             this.tePersonName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.tePersonName.Properties)).CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.tePersonName.Properties)).ReadOnly = true;
+            this.tePersonName.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.tePersonName.Properties.ReadOnly = true;
             this.tePersonName.Size = new System.Drawing.Size(616, 20);
             this.tePersonName.StyleController = this.lcMain;
             this.tePersonName.TabIndex = 46;
@@ -1157,13 +1157,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.dlueRevisionNotificationType.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "RevisionNotificationType", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dlueRevisionNotificationType.Location = new System.Drawing.Point(317, 1139);
             this.dlueRevisionNotificationType.Name = "dlueRevisionNotificationType";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.dlueRevisionNotificationType.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.dlueRevisionNotificationType.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dlueRevisionNotificationType.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.dlueRevisionNotificationType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dlueRevisionNotificationType.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Name")});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)(this.dlueRevisionNotificationType.Properties)).DataSource = this.revisionNotificationTypeBindingSource;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)(this.dlueRevisionNotificationType.Properties)).DisplayMember = "Name";
+            this.dlueRevisionNotificationType.Properties.DataSource = this.revisionNotificationTypeBindingSource;
+            this.dlueRevisionNotificationType.Properties.DisplayMember = "Name";
             this.dlueRevisionNotificationType.Properties.ShowHeader = false;
             this.dlueRevisionNotificationType.Size = new System.Drawing.Size(408, 20);
             this.dlueRevisionNotificationType.StyleController = this.lcMain;
@@ -1247,13 +1247,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.dlueRevisionRegisterState.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "RevisionRegisterState", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dlueRevisionRegisterState.Location = new System.Drawing.Point(501, 471);
             this.dlueRevisionRegisterState.Name = "dlueRevisionRegisterState";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.dlueRevisionRegisterState.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.dlueRevisionRegisterState.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dlueRevisionRegisterState.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.dlueRevisionRegisterState.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dlueRevisionRegisterState.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Name")});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)(this.dlueRevisionRegisterState.Properties)).DataSource = this.revisionRegisterStateBindingSource;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)(this.dlueRevisionRegisterState.Properties)).DisplayMember = "Name";
+            this.dlueRevisionRegisterState.Properties.DataSource = this.revisionRegisterStateBindingSource;
+            this.dlueRevisionRegisterState.Properties.DisplayMember = "Name";
             this.dlueRevisionRegisterState.Properties.ShowHeader = false;
             this.dlueRevisionRegisterState.Size = new System.Drawing.Size(224, 20);
             this.dlueRevisionRegisterState.StyleController = this.lcMain;
@@ -1303,8 +1303,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.teOgrn.Location = new System.Drawing.Point(81, 471);
             this.teOgrn.Name = "teOgrn";
             this.teOgrn.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.teOgrn.Properties)).Appearance.ForeColor = System.Drawing.Color.Red;
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.teOgrn.Properties)).Appearance.Options.UseForeColor = true;
+            this.teOgrn.Properties.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.teOgrn.Properties.Appearance.Options.UseForeColor = true;
             this.teOgrn.Properties.Mask.EditMask = "[0-9]*";
             this.teOgrn.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.teOgrn.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -1318,13 +1318,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deActivityBeginDate.EditValue = null;
             this.deActivityBeginDate.Location = new System.Drawing.Point(559, 330);
             this.deActivityBeginDate.Name = "deActivityBeginDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deActivityBeginDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deActivityBeginDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deActivityBeginDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deActivityBeginDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deActivityBeginDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deActivityBeginDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deActivityBeginDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deActivityBeginDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deActivityBeginDate.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deActivityBeginDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deActivityBeginDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deActivityBeginDate.Size = new System.Drawing.Size(166, 20);
             this.deActivityBeginDate.StyleController = this.lcMain;
@@ -1336,13 +1336,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deLastEndDate.EditValue = null;
             this.deLastEndDate.Location = new System.Drawing.Point(541, 306);
             this.deLastEndDate.Name = "deLastEndDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deLastEndDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deLastEndDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deLastEndDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deLastEndDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deLastEndDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deLastEndDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deLastEndDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deLastEndDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deLastEndDate.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deLastEndDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deLastEndDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deLastEndDate.Size = new System.Drawing.Size(184, 20);
             this.deLastEndDate.StyleController = this.lcMain;
@@ -1354,13 +1354,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deRegistrationDate.EditValue = null;
             this.deRegistrationDate.Location = new System.Drawing.Point(234, 306);
             this.deRegistrationDate.Name = "deRegistrationDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deRegistrationDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deRegistrationDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deRegistrationDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deRegistrationDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deRegistrationDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deRegistrationDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deRegistrationDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deRegistrationDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deRegistrationDate.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deRegistrationDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deRegistrationDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deRegistrationDate.Size = new System.Drawing.Size(107, 20);
             this.deRegistrationDate.StyleController = this.lcMain;
@@ -1408,7 +1408,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.teExecutivePost.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "ExecutivePost", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.teExecutivePost.Location = new System.Drawing.Point(66, 261);
             this.teExecutivePost.Name = "teExecutivePost";
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.teExecutivePost.Properties)).AutoHeight = false;
+            this.teExecutivePost.Properties.AutoHeight = false;
             this.teExecutivePost.Size = new System.Drawing.Size(277, 20);
             this.teExecutivePost.StyleController = this.lcMain;
             this.teExecutivePost.TabIndex = 50;
@@ -1418,7 +1418,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.teExecutiveName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "ExecutiveName", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.teExecutiveName.Location = new System.Drawing.Point(375, 261);
             this.teExecutiveName.Name = "teExecutiveName";
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)(this.teExecutiveName.Properties)).AutoHeight = false;
+            this.teExecutiveName.Properties.AutoHeight = false;
             this.teExecutiveName.Size = new System.Drawing.Size(350, 20);
             this.teExecutiveName.StyleController = this.lcMain;
             this.teExecutiveName.TabIndex = 49;
@@ -1442,8 +1442,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             0});
             this.seTermHours.Location = new System.Drawing.Point(447, 51);
             this.seTermHours.Name = "seTermHours";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.seTermHours.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.seTermHours.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.seTermHours.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.seTermHours.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.seTermHours.Properties.MaxValue = new decimal(new int[] {
             9999,
@@ -1464,8 +1464,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             0});
             this.seTermDays.Location = new System.Drawing.Point(326, 51);
             this.seTermDays.Name = "seTermDays";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.seTermDays.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.seTermDays.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.seTermDays.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.seTermDays.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.seTermDays.Properties.MaxValue = new decimal(new int[] {
             9999,
@@ -1481,13 +1481,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.dlueRevisionType.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "RevisionType", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dlueRevisionType.Location = new System.Drawing.Point(92, 75);
             this.dlueRevisionType.Name = "dlueRevisionType";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.dlueRevisionType.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.dlueRevisionType.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dlueRevisionType.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.False;
+            this.dlueRevisionType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dlueRevisionType.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("Name", "Name")});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)(this.dlueRevisionType.Properties)).DataSource = this.revisionTypeBindingSource;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase)(this.dlueRevisionType.Properties)).DisplayMember = "Name";
+            this.dlueRevisionType.Properties.DataSource = this.revisionTypeBindingSource;
+            this.dlueRevisionType.Properties.DisplayMember = "Name";
             this.dlueRevisionType.Properties.ShowHeader = false;
             this.dlueRevisionType.Size = new System.Drawing.Size(192, 20);
             this.dlueRevisionType.StyleController = this.lcMain;
@@ -1512,13 +1512,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deStartDate.EditValue = null;
             this.deStartDate.Location = new System.Drawing.Point(640, 51);
             this.deStartDate.Name = "deStartDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deStartDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deStartDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deStartDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deStartDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deStartDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deStartDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deStartDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deStartDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deStartDate.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deStartDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deStartDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deStartDate.Size = new System.Drawing.Size(85, 20);
             this.deStartDate.StyleController = this.lcMain;
@@ -1530,13 +1530,13 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deProlongationOrderDate.EditValue = null;
             this.deProlongationOrderDate.Location = new System.Drawing.Point(603, 75);
             this.deProlongationOrderDate.Name = "deProlongationOrderDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deProlongationOrderDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deProlongationOrderDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deProlongationOrderDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deProlongationOrderDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deProlongationOrderDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deProlongationOrderDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deProlongationOrderDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deProlongationOrderDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deProlongationOrderDate.Properties.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deProlongationOrderDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deProlongationOrderDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deProlongationOrderDate.Size = new System.Drawing.Size(122, 20);
             this.deProlongationOrderDate.StyleController = this.lcMain;
@@ -1548,14 +1548,14 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deNotificationDate.EditValue = null;
             this.deNotificationDate.Location = new System.Drawing.Point(105, 1139);
             this.deNotificationDate.Name = "deNotificationDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deNotificationDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deNotificationDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deNotificationDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deNotificationDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deNotificationDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deNotificationDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deNotificationDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deNotificationDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deNotificationDate.Properties.MaxValue = new System.DateTime(2030, 12, 31, 0, 0, 0, 0);
             this.deNotificationDate.Properties.MinValue = new System.DateTime(1992, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deNotificationDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deNotificationDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deNotificationDate.Size = new System.Drawing.Size(87, 20);
             this.deNotificationDate.StyleController = this.lcMain;
@@ -1576,14 +1576,14 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.deOrderDate.EditValue = null;
             this.deOrderDate.Location = new System.Drawing.Point(35, 51);
             this.deOrderDate.Name = "deOrderDate";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deOrderDate.Properties)).AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deOrderDate.Properties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deOrderDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.deOrderDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deOrderDate.Properties)).Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)(this.deOrderDate.Properties)).Mask.UseMaskAsDisplayFormat = true;
+            this.deOrderDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.deOrderDate.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.deOrderDate.Properties.MaxValue = new System.DateTime(2030, 12, 31, 0, 0, 0, 0);
             this.deOrderDate.Properties.MinValue = new System.DateTime(1992, 1, 1, 0, 0, 0, 0);
-            ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.deOrderDate.Properties.VistaTimeProperties)).Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.deOrderDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.deOrderDate.Size = new System.Drawing.Size(90, 20);
             this.deOrderDate.StyleController = this.lcMain;
@@ -1679,9 +1679,6 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.lciTermDays.Control = this.seTermDays;
             this.lciTermDays.CustomizationFormText = "дней";
         }
-    /// <summary>
-    /// Groups stack vertically: each group's Y is the previous Y plus its height, e.g. 99+28=127.
-    /// </summary>
     private void InitializeComponentPart3()
     {
       this.lciTermDays.Location = new System.Drawing.Point(0, 17);
@@ -1692,7 +1689,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciTermDays.TextLocation = DevExpress.Utils.Locations.Default;
       this.lciTermDays.TextSize = new System.Drawing.Size(25, 13);
       this.lciTermDays.TextToControlDistance = 5;
-      this.lciProlongationOrderDate.Control = (System.Windows.Forms.Control) this.deProlongationOrderDate;
+      this.lciProlongationOrderDate.Control = this.deProlongationOrderDate;
       this.lciProlongationOrderDate.CustomizationFormText = "Дата приказа о продлении срока проведения проверки";
       this.lciProlongationOrderDate.Location = new System.Drawing.Point(0, 41);
       this.lciProlongationOrderDate.Name = "lciProlongationOrderDate";
@@ -1702,7 +1699,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciProlongationOrderDate.TextSize = new System.Drawing.Size(302, 13);
       this.lciProlongationOrderDate.TextToControlDistance = 5;
       this.lcgRevision.CustomizationFormText = "Приказ";
-      this.lcgRevision.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[4] { (DevExpress.XtraLayout.BaseLayoutItem) this.lciOrder, (DevExpress.XtraLayout.BaseLayoutItem) this.lciOrderDate, (DevExpress.XtraLayout.BaseLayoutItem) this.lciOrderNumber, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRevisionType });
+      this.lcgRevision.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[4] { this.lciOrder, this.lciOrderDate, this.lciOrderNumber, this.lciRevisionType });
       this.lcgRevision.Location = new System.Drawing.Point(0, 30);
       this.lcgRevision.Name = "lcgRevision";
       this.lcgRevision.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 4, 0, 0);
@@ -1710,7 +1707,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lcgRevision.Spacing = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
       this.lcgRevision.Text = "Приказ";
       this.lcgRevision.TextVisible = false;
-      this.lciOrder.Control = (System.Windows.Forms.Control) this.lcOrder;
+      this.lciOrder.Control = this.lcOrder;
       this.lciOrder.CustomizationFormText = "layoutControlItem1";
       this.lciOrder.Location = new System.Drawing.Point(0, 0);
       this.lciOrder.Name = "lciOrder";
@@ -1720,7 +1717,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciOrder.TextSize = new System.Drawing.Size(0, 0);
       this.lciOrder.TextToControlDistance = 0;
       this.lciOrder.TextVisible = false;
-      this.lciOrderDate.Control = (System.Windows.Forms.Control) this.deOrderDate;
+      this.lciOrderDate.Control = this.deOrderDate;
       this.lciOrderDate.CustomizationFormText = "Дата";
       this.lciOrderDate.Location = new System.Drawing.Point(0, 17);
       this.lciOrderDate.Name = "lciOrderDate";
@@ -1729,7 +1726,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciOrderDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciOrderDate.TextSize = new System.Drawing.Size(26, 13);
       this.lciOrderDate.TextToControlDistance = 5;
-      this.lciOrderNumber.Control = (System.Windows.Forms.Control) this.teOrderNumber;
+      this.lciOrderNumber.Control = this.teOrderNumber;
       this.lciOrderNumber.CustomizationFormText = "Номер";
       this.lciOrderNumber.Location = new System.Drawing.Point(125, 17);
       this.lciOrderNumber.Name = "lciOrderNumber";
@@ -1738,7 +1735,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciOrderNumber.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciOrderNumber.TextSize = new System.Drawing.Size(31, 13);
       this.lciOrderNumber.TextToControlDistance = 5;
-      this.lciRevisionType.Control = (System.Windows.Forms.Control) this.dlueRevisionType;
+      this.lciRevisionType.Control = this.dlueRevisionType;
       this.lciRevisionType.CustomizationFormText = "Форма проверки";
       this.lciRevisionType.Location = new System.Drawing.Point(0, 41);
       this.lciRevisionType.Name = "lciRevisionType";
@@ -1748,7 +1745,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciRevisionType.TextSize = new System.Drawing.Size(83, 13);
       this.lciRevisionType.TextToControlDistance = 5;
       this.lcgPurpose.CustomizationFormText = "Цели";
-      this.lcgPurpose.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[1] { (DevExpress.XtraLayout.BaseLayoutItem) this.lciPurpose });
+      this.lcgPurpose.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[1] { this.lciPurpose });
       this.lcgPurpose.Location = new System.Drawing.Point(0, 99);
       this.lcgPurpose.Name = "lcgPurpose";
       this.lcgPurpose.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
@@ -1756,7 +1753,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lcgPurpose.Spacing = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
       this.lcgPurpose.Text = "Цели";
       this.lcgPurpose.TextVisible = false;
-      this.lciPurpose.Control = (System.Windows.Forms.Control) this.tePurpose;
+      this.lciPurpose.Control = this.tePurpose;
       this.lciPurpose.CustomizationFormText = "Цели, задачи, предмет проверки";
       this.lciPurpose.Location = new System.Drawing.Point(0, 0);
       this.lciPurpose.Name = "lciPurpose";
@@ -1766,7 +1763,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciPurpose.TextSize = new System.Drawing.Size(170, 13);
       this.lciPurpose.TextToControlDistance = 5;
       this.lcgControlAuthority.CustomizationFormText = "КО";
-      this.lcgControlAuthority.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[8] { (DevExpress.XtraLayout.BaseLayoutItem) this.lciControlAuthorityComment, (DevExpress.XtraLayout.BaseLayoutItem) this.lciFunctionNumber, (DevExpress.XtraLayout.BaseLayoutItem) this.lciControlAuthorityNameJoint, (DevExpress.XtraLayout.BaseLayoutItem) this.lciControlAuthorityName, (DevExpress.XtraLayout.BaseLayoutItem) this.lciControlAuthority, (DevExpress.XtraLayout.BaseLayoutItem) this.lciExecutives, (DevExpress.XtraLayout.BaseLayoutItem) this.lciExecutivePost, (DevExpress.XtraLayout.BaseLayoutItem) this.lciExecutiveName });
+      this.lcgControlAuthority.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[8] { this.lciControlAuthorityComment, this.lciFunctionNumber, this.lciControlAuthorityNameJoint, this.lciControlAuthorityName, this.lciControlAuthority, this.lciExecutives, this.lciExecutivePost, this.lciExecutiveName });
       this.lcgControlAuthority.Location = new System.Drawing.Point(0, 127);
       this.lcgControlAuthority.Name = "lcgControlAuthority";
       this.lcgControlAuthority.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
@@ -1774,7 +1771,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lcgControlAuthority.Spacing = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
       this.lcgControlAuthority.Text = "КО";
       this.lcgControlAuthority.TextVisible = false;
-      this.lciControlAuthorityComment.Control = (System.Windows.Forms.Control) this.teControlAuthorityComment;
+      this.lciControlAuthorityComment.Control = this.teControlAuthorityComment;
       this.lciControlAuthorityComment.CustomizationFormText = "Комментарий КО";
       this.lciControlAuthorityComment.Location = new System.Drawing.Point(0, 89);
       this.lciControlAuthorityComment.Name = "lciControlAuthorityComment";
@@ -1783,7 +1780,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciControlAuthorityComment.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciControlAuthorityComment.TextSize = new System.Drawing.Size(85, 13);
       this.lciControlAuthorityComment.TextToControlDistance = 5;
-      this.lciFunctionNumber.Control = (System.Windows.Forms.Control) this.teFunctionNumber;
+      this.lciFunctionNumber.Control = this.teFunctionNumber;
       this.lciFunctionNumber.CustomizationFormText = "Реестровый номер функции ФРГУ";
       this.lciFunctionNumber.Location = new System.Drawing.Point(0, 65);
       this.lciFunctionNumber.Name = "lciFunctionNumber";
@@ -1792,14 +1789,14 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciFunctionNumber.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciFunctionNumber.TextSize = new System.Drawing.Size(171, 13);
       this.lciFunctionNumber.TextToControlDistance = 5;
-      this.lciControlAuthorityNameJoint.Control = (System.Windows.Forms.Control) this.teControlAuthorityNameJoint;
+      this.lciControlAuthorityNameJoint.Control = this.teControlAuthorityNameJoint;
       this.lciControlAuthorityNameJoint.CustomizationFormText = "Наименование КО, совместно с которым проводится проверка";
       this.lciControlAuthorityNameJoint.Location = new System.Drawing.Point(0, 41);
       this.lciControlAuthorityNameJoint.Name = "lciControlAuthorityNameJoint";
       this.lciControlAuthorityNameJoint.Size = new System.Drawing.Size(725, 24);
       this.lciControlAuthorityNameJoint.Text = "Наименование КО, совместно с которым проводится проверка";
       this.lciControlAuthorityNameJoint.TextSize = new System.Drawing.Size(319, 13);
-      this.lciControlAuthorityName.Control = (System.Windows.Forms.Control) this.teControlAuthorityName;
+      this.lciControlAuthorityName.Control = this.teControlAuthorityName;
       this.lciControlAuthorityName.CustomizationFormText = "Наименование КО";
       this.lciControlAuthorityName.Location = new System.Drawing.Point(0, 17);
       this.lciControlAuthorityName.Name = "lciControlAuthorityName";
@@ -1808,7 +1805,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciControlAuthorityName.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciControlAuthorityName.TextSize = new System.Drawing.Size(91, 13);
       this.lciControlAuthorityName.TextToControlDistance = 5;
-      this.lciControlAuthority.Control = (System.Windows.Forms.Control) this.lcControlAuthority;
+      this.lciControlAuthority.Control = this.lcControlAuthority;
       this.lciControlAuthority.CustomizationFormText = "lciControlAuthority";
       this.lciControlAuthority.Location = new System.Drawing.Point(0, 0);
       this.lciControlAuthority.Name = "lciControlAuthority";
@@ -1817,7 +1814,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciControlAuthority.TextSize = new System.Drawing.Size(0, 0);
       this.lciControlAuthority.TextToControlDistance = 0;
       this.lciControlAuthority.TextVisible = false;
-      this.lciExecutives.Control = (System.Windows.Forms.Control) this.lcExecutives;
+      this.lciExecutives.Control = this.lcExecutives;
       this.lciExecutives.CustomizationFormText = "lciExecutives";
       this.lciExecutives.Location = new System.Drawing.Point(0, 113);
       this.lciExecutives.Name = "lciExecutives";
@@ -1826,7 +1823,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciExecutives.TextSize = new System.Drawing.Size(0, 0);
       this.lciExecutives.TextToControlDistance = 0;
       this.lciExecutives.TextVisible = false;
-      this.lciExecutivePost.Control = (System.Windows.Forms.Control) this.teExecutivePost;
+      this.lciExecutivePost.Control = this.teExecutivePost;
       this.lciExecutivePost.CustomizationFormText = "Должность";
       this.lciExecutivePost.Location = new System.Drawing.Point(0, 130);
       this.lciExecutivePost.Name = "lciExecutivePost";
@@ -1835,7 +1832,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciExecutivePost.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciExecutivePost.TextSize = new System.Drawing.Size(57, 13);
       this.lciExecutivePost.TextToControlDistance = 5;
-      this.lciExecutiveName.Control = (System.Windows.Forms.Control) this.teExecutiveName;
+      this.lciExecutiveName.Control = this.teExecutiveName;
       this.lciExecutiveName.CustomizationFormText = "ФИО";
       this.lciExecutiveName.Location = new System.Drawing.Point(343, 130);
       this.lciExecutiveName.Name = "lciExecutiveName";
@@ -1845,7 +1842,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciExecutiveName.TextSize = new System.Drawing.Size(23, 13);
       this.lciExecutiveName.TextToControlDistance = 5;
       this.lcgFoundation.CustomizationFormText = "Основание";
-      this.lcgFoundation.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[5] { (DevExpress.XtraLayout.BaseLayoutItem) this.lciFoundations, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRegistrationDate, (DevExpress.XtraLayout.BaseLayoutItem) this.lciLastEndDate, (DevExpress.XtraLayout.BaseLayoutItem) this.lciActivityBeginDate, (DevExpress.XtraLayout.BaseLayoutItem) this.lciOtherLawFoundations });
+      this.lcgFoundation.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[5] { this.lciFoundations, this.lciRegistrationDate, this.lciLastEndDate, this.lciActivityBeginDate, this.lciOtherLawFoundations });
       this.lcgFoundation.Location = new System.Drawing.Point(0, 285);
       this.lcgFoundation.Name = "lcgFoundation";
       this.lcgFoundation.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
@@ -1853,7 +1850,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lcgFoundation.Spacing = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
       this.lcgFoundation.Text = "Основание";
       this.lcgFoundation.TextVisible = false;
-      this.lciFoundations.Control = (System.Windows.Forms.Control) this.lcFoundation;
+      this.lciFoundations.Control = this.lcFoundation;
       this.lciFoundations.CustomizationFormText = "lciFoundations";
       this.lciFoundations.Location = new System.Drawing.Point(0, 0);
       this.lciFoundations.Name = "lciFoundations";
@@ -1862,7 +1859,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciFoundations.TextSize = new System.Drawing.Size(0, 0);
       this.lciFoundations.TextToControlDistance = 0;
       this.lciFoundations.TextVisible = false;
-      this.lciRegistrationDate.Control = (System.Windows.Forms.Control) this.deRegistrationDate;
+      this.lciRegistrationDate.Control = this.deRegistrationDate;
       this.lciRegistrationDate.CustomizationFormText = "Дата государственной регистрации ЮЛ, ИП";
       this.lciRegistrationDate.Location = new System.Drawing.Point(0, 17);
       this.lciRegistrationDate.Name = "lciRegistrationDate";
@@ -1871,7 +1868,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciRegistrationDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciRegistrationDate.TextSize = new System.Drawing.Size(225, 13);
       this.lciRegistrationDate.TextToControlDistance = 5;
-      this.lciLastEndDate.Control = (System.Windows.Forms.Control) this.deLastEndDate;
+      this.lciLastEndDate.Control = this.deLastEndDate;
       this.lciLastEndDate.CustomizationFormText = "Дата окончания последней проверки";
       this.lciLastEndDate.Location = new System.Drawing.Point(341, 17);
       this.lciLastEndDate.Name = "lciLastEndDate";
@@ -1880,7 +1877,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciLastEndDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciLastEndDate.TextSize = new System.Drawing.Size(191, 13);
       this.lciLastEndDate.TextToControlDistance = 5;
-      this.lciActivityBeginDate.Control = (System.Windows.Forms.Control) this.deActivityBeginDate;
+      this.lciActivityBeginDate.Control = this.deActivityBeginDate;
       this.lciActivityBeginDate.CustomizationFormText = "Дата начала осуществления ЮЛ, ИП деятельности в соответствии с представленным уведомлением о ее начале деятельности";
       this.lciActivityBeginDate.Location = new System.Drawing.Point(0, 41);
       this.lciActivityBeginDate.Name = "lciActivityBeginDate";
@@ -1889,7 +1886,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciActivityBeginDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
       this.lciActivityBeginDate.TextSize = new System.Drawing.Size(550, 13);
       this.lciActivityBeginDate.TextToControlDistance = 5;
-      this.lciOtherLawFoundations.Control = (System.Windows.Forms.Control) this.teOtherLawFoundations;
+      this.lciOtherLawFoundations.Control = this.teOtherLawFoundations;
       this.lciOtherLawFoundations.CustomizationFormText = "Иные основания в соответствии с федеральным законом";
       this.lciOtherLawFoundations.Location = new System.Drawing.Point(0, 65);
       this.lciOtherLawFoundations.Name = "lciOtherLawFoundations";
@@ -1897,7 +1894,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciOtherLawFoundations.Text = "Иные основания в соответствии с федеральным законом";
       this.lciOtherLawFoundations.TextSize = new System.Drawing.Size(319, 13);
       this.lcgPerson.CustomizationFormText = "Лицо";
-      this.lcgPerson.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[17] { (DevExpress.XtraLayout.BaseLayoutItem) this.lciPerson, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRegisterName, (DevExpress.XtraLayout.BaseLayoutItem) this.esiOgrn, (DevExpress.XtraLayout.BaseLayoutItem) this.lciOgrn, (DevExpress.XtraLayout.BaseLayoutItem) this.lciInn, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRevisionRegisterState, (DevExpress.XtraLayout.BaseLayoutItem) this.esiNotification, (DevExpress.XtraLayout.BaseLayoutItem) this.lciNotificationDate, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRevisionNotificationType, (DevExpress.XtraLayout.BaseLayoutItem) this.emptySpaceItem5, (DevExpress.XtraLayout.BaseLayoutItem) this.lciPersonName, (DevExpress.XtraLayout.BaseLayoutItem) this.lcgAddressess, (DevExpress.XtraLayout.BaseLayoutItem) this.liERPPersonName, (DevExpress.XtraLayout.BaseLayoutItem) this.lciPersonLocation2, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRegisterLocation2, (DevExpress.XtraLayout.BaseLayoutItem) this.lciActivityLocation2, (DevExpress.XtraLayout.BaseLayoutItem) this.lciObjectsLocation2 });
+      this.lcgPerson.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[17] { this.lciPerson, this.lciRegisterName, this.esiOgrn, this.lciOgrn, this.lciInn, this.lciRevisionRegisterState, this.esiNotification, this.lciNotificationDate, this.lciRevisionNotificationType, this.emptySpaceItem5, this.lciPersonName, this.lcgAddressess, this.liERPPersonName, this.lciPersonLocation2, this.lciRegisterLocation2, this.lciActivityLocation2, this.lciObjectsLocation2 });
       this.lcgPerson.Location = new System.Drawing.Point(0, 378);
       this.lcgPerson.Name = "lcgPerson";
       this.lcgPerson.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
@@ -1905,7 +1902,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lcgPerson.Spacing = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
       this.lcgPerson.Text = "Лицо";
       this.lcgPerson.TextVisible = false;
-      this.lciPerson.Control = (System.Windows.Forms.Control) this.lcPerson;
+      this.lciPerson.Control = this.lcPerson;
       this.lciPerson.CustomizationFormText = "lciPerson";
       this.lciPerson.Location = new System.Drawing.Point(0, 0);
       this.lciPerson.Name = "lciPerson";
@@ -1914,7 +1911,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciPerson.TextSize = new System.Drawing.Size(0, 0);
       this.lciPerson.TextToControlDistance = 0;
       this.lciPerson.TextVisible = false;
-      this.lciRegisterName.Control = (System.Windows.Forms.Control) this.teRegisterName;
+      this.lciRegisterName.Control = this.teRegisterName;
       this.lciRegisterName.CustomizationFormText = "Наименование согласно реестру";
       this.lciRegisterName.Location = new System.Drawing.Point(0, 65);
       this.lciRegisterName.Name = "lciRegisterName";
@@ -1930,7 +1927,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esiOgrn.Size = new System.Drawing.Size(10, 24);
       this.esiOgrn.Text = "esiOgrn";
       this.esiOgrn.TextSize = new System.Drawing.Size(0, 0);
-      this.lciOgrn.Control = (System.Windows.Forms.Control) this.teOgrn;
+      this.lciOgrn.Control = this.teOgrn;
       this.lciOgrn.CustomizationFormText = "ОГРН/ОГРНИП";
       this.lciOgrn.Location = new System.Drawing.Point(0, 89);
       this.lciOgrn.MinSize = new System.Drawing.Size(1, 24);
@@ -1941,7 +1938,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciOgrn.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciOgrn.TextSize = new System.Drawing.Size(72, 13);
       this.lciOgrn.TextToControlDistance = 5;
-      this.lciInn.Control = (System.Windows.Forms.Control) this.teInn;
+      this.lciInn.Control = this.teInn;
       this.lciInn.CustomizationFormText = "ИНН";
       this.lciInn.Location = new System.Drawing.Point(205, 89);
       this.lciInn.Name = "lciInn";
@@ -1950,7 +1947,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciInn.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciInn.TextSize = new System.Drawing.Size(21, 13);
       this.lciInn.TextToControlDistance = 5;
-      this.lciRevisionRegisterState.Control = (System.Windows.Forms.Control) this.dlueRevisionRegisterState;
+      this.lciRevisionRegisterState.Control = this.dlueRevisionRegisterState;
       this.lciRevisionRegisterState.CustomizationFormText = "Статус согласно реестру";
       this.lciRevisionRegisterState.Location = new System.Drawing.Point(364, 89);
       this.lciRevisionRegisterState.Name = "lciRevisionRegisterState";
@@ -1966,7 +1963,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esiNotification.Size = new System.Drawing.Size(10, 24);
       this.esiNotification.Text = "esiNotification";
       this.esiNotification.TextSize = new System.Drawing.Size(0, 0);
-      this.lciNotificationDate.Control = (System.Windows.Forms.Control) this.deNotificationDate;
+      this.lciNotificationDate.Control = this.deNotificationDate;
       this.lciNotificationDate.CustomizationFormText = "Дата уведомления";
       this.lciNotificationDate.Location = new System.Drawing.Point(0, 757);
       this.lciNotificationDate.Name = "lciNotificationDate";
@@ -1975,7 +1972,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciNotificationDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
       this.lciNotificationDate.TextSize = new System.Drawing.Size(96, 13);
       this.lciNotificationDate.TextToControlDistance = 5;
-      this.lciRevisionNotificationType.Control = (System.Windows.Forms.Control) this.dlueRevisionNotificationType;
+      this.lciRevisionNotificationType.Control = this.dlueRevisionNotificationType;
       this.lciRevisionNotificationType.CustomizationFormText = "Способ уведомления";
       this.lciRevisionNotificationType.Location = new System.Drawing.Point(202, 757);
       this.lciRevisionNotificationType.Name = "lciRevisionNotificationType";
@@ -1991,7 +1988,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.emptySpaceItem5.Size = new System.Drawing.Size(725, 10);
       this.emptySpaceItem5.Text = "emptySpaceItem5";
       this.emptySpaceItem5.TextSize = new System.Drawing.Size(0, 0);
-      this.lciPersonName.Control = (System.Windows.Forms.Control) this.tePersonName;
+      this.lciPersonName.Control = this.tePersonName;
       this.lciPersonName.CustomizationFormText = "Наименование лица";
       this.lciPersonName.Location = new System.Drawing.Point(0, 17);
       this.lciPersonName.Name = "lciPersonName";
@@ -2002,7 +1999,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciPersonName.TextToControlDistance = 5;
       this.lcgAddressess.CustomizationFormText = "lcgAddressess";
       this.lcgAddressess.GroupBordersVisible = false;
-      this.lcgAddressess.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[4] { (DevExpress.XtraLayout.BaseLayoutItem) this.lcgRLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lcgPLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lcgALSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lcgOLSA });
+      this.lcgAddressess.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[4] { this.lcgRLSA, this.lcgPLSA, this.lcgALSA, this.lcgOLSA });
       this.lcgAddressess.Location = new System.Drawing.Point(0, 209);
       this.lcgAddressess.Name = "lcgAddressess";
       this.lcgAddressess.Size = new System.Drawing.Size(725, 548);
@@ -2010,7 +2007,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lcgAddressess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
       this.lcgRLSA.CustomizationFormText = "lcgRLSA";
       this.lcgRLSA.GroupBordersVisible = false;
-      this.lcgRLSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { (DevExpress.XtraLayout.BaseLayoutItem) this.esRLSA1, (DevExpress.XtraLayout.BaseLayoutItem) this.liRLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lciRegisterLocation, (DevExpress.XtraLayout.BaseLayoutItem) this.liMemoRLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.liButtonRLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.esRLSA2 });
+      this.lcgRLSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { this.esRLSA1, this.liRLSA, this.lciRegisterLocation, this.liMemoRLSA, this.liButtonRLSA, this.esRLSA2 });
       this.lcgRLSA.Location = new System.Drawing.Point(0, 137);
       this.lcgRLSA.Name = "lcgRLSA";
       this.lcgRLSA.Size = new System.Drawing.Size(725, 137);
@@ -2025,7 +2022,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esRLSA1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
       this.esRLSA1.Text = "esRLSA1";
       this.esRLSA1.TextSize = new System.Drawing.Size(0, 0);
-      this.liRLSA.Control = (System.Windows.Forms.Control) this.ceRLSA;
+      this.liRLSA.Control = this.ceRLSA;
       this.liRLSA.CustomizationFormText = "liRLSA";
       this.liRLSA.Location = new System.Drawing.Point(0, 19);
       this.liRLSA.Name = "liRLSA";
@@ -2034,7 +2031,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liRLSA.TextSize = new System.Drawing.Size(0, 0);
       this.liRLSA.TextToControlDistance = 0;
       this.liRLSA.TextVisible = false;
-      this.lciRegisterLocation.Control = (System.Windows.Forms.Control) this.acRegisterLocation;
+      this.lciRegisterLocation.Control = this.acRegisterLocation;
       this.lciRegisterLocation.CustomizationFormText = "Место нахождения ЮЛ согласно реестру";
       this.lciRegisterLocation.Location = new System.Drawing.Point(126, 0);
       this.lciRegisterLocation.Name = "lciRegisterLocation";
@@ -2044,7 +2041,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciRegisterLocation.TextLocation = DevExpress.Utils.Locations.Top;
       this.lciRegisterLocation.TextSize = new System.Drawing.Size(209, 13);
       this.lciRegisterLocation.TextToControlDistance = 5;
-      this.liMemoRLSA.Control = (System.Windows.Forms.Control) this.meRLSA;
+      this.liMemoRLSA.Control = this.meRLSA;
       this.liMemoRLSA.CustomizationFormText = "Место нахождения ЮЛ согласно реестру";
       this.liMemoRLSA.Location = new System.Drawing.Point(126, 42);
       this.liMemoRLSA.Name = "liMemoRLSA";
@@ -2052,7 +2049,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liMemoRLSA.Text = "Место нахождения ЮЛ согласно реестру";
       this.liMemoRLSA.TextLocation = DevExpress.Utils.Locations.Top;
       this.liMemoRLSA.TextSize = new System.Drawing.Size(319, 13);
-      this.liButtonRLSA.Control = (System.Windows.Forms.Control) this.sbRLSA;
+      this.liButtonRLSA.Control = this.sbRLSA;
       this.liButtonRLSA.CustomizationFormText = "liButtonRLSA";
       this.liButtonRLSA.Location = new System.Drawing.Point(698, 111);
       this.liButtonRLSA.Name = "liButtonRLSA";
@@ -2070,7 +2067,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esRLSA2.TextSize = new System.Drawing.Size(0, 0);
       this.lcgPLSA.CustomizationFormText = "layoutControlGroup5";
       this.lcgPLSA.GroupBordersVisible = false;
-      this.lcgPLSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { (DevExpress.XtraLayout.BaseLayoutItem) this.esPLSA1, (DevExpress.XtraLayout.BaseLayoutItem) this.liPLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lciPersonLocation, (DevExpress.XtraLayout.BaseLayoutItem) this.liMemoPLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.esPLSA2, (DevExpress.XtraLayout.BaseLayoutItem) this.liButtonPLSA });
+      this.lcgPLSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { this.esPLSA1, this.liPLSA, this.lciPersonLocation, this.liMemoPLSA, this.esPLSA2, this.liButtonPLSA });
       this.lcgPLSA.Location = new System.Drawing.Point(0, 0);
       this.lcgPLSA.Name = "lcgPLSA";
       this.lcgPLSA.Size = new System.Drawing.Size(725, 137);
@@ -2085,7 +2082,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esPLSA1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
       this.esPLSA1.Text = "esPLSA1";
       this.esPLSA1.TextSize = new System.Drawing.Size(0, 0);
-      this.liPLSA.Control = (System.Windows.Forms.Control) this.cePLSA;
+      this.liPLSA.Control = this.cePLSA;
       this.liPLSA.CustomizationFormText = "liPLSA";
       this.liPLSA.Location = new System.Drawing.Point(0, 19);
       this.liPLSA.Name = "liPLSA";
@@ -2094,7 +2091,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liPLSA.TextSize = new System.Drawing.Size(0, 0);
       this.liPLSA.TextToControlDistance = 0;
       this.liPLSA.TextVisible = false;
-      this.lciPersonLocation.Control = (System.Windows.Forms.Control) this.acPersonLocation;
+      this.lciPersonLocation.Control = this.acPersonLocation;
       this.lciPersonLocation.CustomizationFormText = "Место нахождения ЮЛ/ИП или филиалов";
       this.lciPersonLocation.Location = new System.Drawing.Point(126, 0);
       this.lciPersonLocation.Name = "lciPersonLocation";
@@ -2104,7 +2101,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciPersonLocation.TextLocation = DevExpress.Utils.Locations.Top;
       this.lciPersonLocation.TextSize = new System.Drawing.Size(209, 13);
       this.lciPersonLocation.TextToControlDistance = 5;
-      this.liMemoPLSA.Control = (System.Windows.Forms.Control) this.mePLSA;
+      this.liMemoPLSA.Control = this.mePLSA;
       this.liMemoPLSA.CustomizationFormText = "Место нахождения ЮЛ/ИП или филиалов";
       this.liMemoPLSA.Location = new System.Drawing.Point(126, 42);
       this.liMemoPLSA.Name = "liMemoPLSA";
@@ -2119,7 +2116,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esPLSA2.Size = new System.Drawing.Size(27, 69);
       this.esPLSA2.Text = "esPLSA2";
       this.esPLSA2.TextSize = new System.Drawing.Size(0, 0);
-      this.liButtonPLSA.Control = (System.Windows.Forms.Control) this.sbPLSA;
+      this.liButtonPLSA.Control = this.sbPLSA;
       this.liButtonPLSA.CustomizationFormText = "liButtonPLSA";
       this.liButtonPLSA.Location = new System.Drawing.Point(698, 111);
       this.liButtonPLSA.Name = "liButtonPLSA";
@@ -2130,7 +2127,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liButtonPLSA.TextVisible = false;
       this.lcgALSA.CustomizationFormText = "layoutControlGroup5";
       this.lcgALSA.GroupBordersVisible = false;
-      this.lcgALSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { (DevExpress.XtraLayout.BaseLayoutItem) this.esALSA1, (DevExpress.XtraLayout.BaseLayoutItem) this.liALSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lciActivityLocation, (DevExpress.XtraLayout.BaseLayoutItem) this.liMemoALSA, (DevExpress.XtraLayout.BaseLayoutItem) this.liButtonALSA, (DevExpress.XtraLayout.BaseLayoutItem) this.esALSA2 });
+      this.lcgALSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { this.esALSA1, this.liALSA, this.lciActivityLocation, this.liMemoALSA, this.liButtonALSA, this.esALSA2 });
       this.lcgALSA.Location = new System.Drawing.Point(0, 274);
       this.lcgALSA.Name = "lcgALSA";
       this.lcgALSA.Size = new System.Drawing.Size(725, 137);
@@ -2145,7 +2142,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esALSA1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
       this.esALSA1.Text = "esALSA1";
       this.esALSA1.TextSize = new System.Drawing.Size(0, 0);
-      this.liALSA.Control = (System.Windows.Forms.Control) this.ceALSA;
+      this.liALSA.Control = this.ceALSA;
       this.liALSA.CustomizationFormText = "liALSA";
       this.liALSA.Location = new System.Drawing.Point(0, 19);
       this.liALSA.Name = "liALSA";
@@ -2154,7 +2151,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liALSA.TextSize = new System.Drawing.Size(0, 0);
       this.liALSA.TextToControlDistance = 0;
       this.liALSA.TextVisible = false;
-      this.lciActivityLocation.Control = (System.Windows.Forms.Control) this.acActivityLocation;
+      this.lciActivityLocation.Control = this.acActivityLocation;
       this.lciActivityLocation.CustomizationFormText = "Место фактического осуществления деятельности ЮЛ/ИП";
       this.lciActivityLocation.Location = new System.Drawing.Point(126, 0);
       this.lciActivityLocation.Name = "lciActivityLocation";
@@ -2164,7 +2161,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciActivityLocation.TextLocation = DevExpress.Utils.Locations.Top;
       this.lciActivityLocation.TextSize = new System.Drawing.Size(301, 13);
       this.lciActivityLocation.TextToControlDistance = 5;
-      this.liMemoALSA.Control = (System.Windows.Forms.Control) this.meALSA;
+      this.liMemoALSA.Control = this.meALSA;
       this.liMemoALSA.CustomizationFormText = "Место фактического осуществления деятельности ЮЛ/ИП";
       this.liMemoALSA.Location = new System.Drawing.Point(126, 42);
       this.liMemoALSA.Name = "liMemoALSA";
@@ -2172,7 +2169,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liMemoALSA.Text = "Место фактического осуществления деятельности ЮЛ/ИП";
       this.liMemoALSA.TextLocation = DevExpress.Utils.Locations.Top;
       this.liMemoALSA.TextSize = new System.Drawing.Size(319, 13);
-      this.liButtonALSA.Control = (System.Windows.Forms.Control) this.sbALSA;
+      this.liButtonALSA.Control = this.sbALSA;
       this.liButtonALSA.CustomizationFormText = "liButtonALSA";
       this.liButtonALSA.Location = new System.Drawing.Point(698, 111);
       this.liButtonALSA.Name = "liButtonALSA";
@@ -2190,7 +2187,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esALSA2.TextSize = new System.Drawing.Size(0, 0);
       this.lcgOLSA.CustomizationFormText = "lcgOLSA";
       this.lcgOLSA.GroupBordersVisible = false;
-      this.lcgOLSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { (DevExpress.XtraLayout.BaseLayoutItem) this.esOLSA1, (DevExpress.XtraLayout.BaseLayoutItem) this.liOLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.lciObjectsLocation, (DevExpress.XtraLayout.BaseLayoutItem) this.liMemoOLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.liButtonOLSA, (DevExpress.XtraLayout.BaseLayoutItem) this.esOLSA2 });
+      this.lcgOLSA.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[6] { this.esOLSA1, this.liOLSA, this.lciObjectsLocation, this.liMemoOLSA, this.liButtonOLSA, this.esOLSA2 });
       this.lcgOLSA.Location = new System.Drawing.Point(0, 411);
       this.lcgOLSA.Name = "lcgOLSA";
       this.lcgOLSA.Size = new System.Drawing.Size(725, 137);
@@ -2205,7 +2202,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esOLSA1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
       this.esOLSA1.Text = "esOLSA1";
       this.esOLSA1.TextSize = new System.Drawing.Size(0, 0);
-      this.liOLSA.Control = (System.Windows.Forms.Control) this.ceOLSA;
+      this.liOLSA.Control = this.ceOLSA;
       this.liOLSA.CustomizationFormText = "liOLSA";
       this.liOLSA.Location = new System.Drawing.Point(0, 19);
       this.liOLSA.Name = "liOLSA";
@@ -2214,7 +2211,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liOLSA.TextSize = new System.Drawing.Size(0, 0);
       this.liOLSA.TextToControlDistance = 0;
       this.liOLSA.TextVisible = false;
-      this.lciObjectsLocation.Control = (System.Windows.Forms.Control) this.acObjectsLocation;
+      this.lciObjectsLocation.Control = this.acObjectsLocation;
       this.lciObjectsLocation.CustomizationFormText = "Место нахождения опасных производственных объектов";
       this.lciObjectsLocation.Location = new System.Drawing.Point(126, 0);
       this.lciObjectsLocation.Name = "lciObjectsLocation";
@@ -2224,7 +2221,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.lciObjectsLocation.TextLocation = DevExpress.Utils.Locations.Top;
       this.lciObjectsLocation.TextSize = new System.Drawing.Size(295, 13);
       this.lciObjectsLocation.TextToControlDistance = 5;
-      this.liMemoOLSA.Control = (System.Windows.Forms.Control) this.meOLSA;
+      this.liMemoOLSA.Control = this.meOLSA;
       this.liMemoOLSA.CustomizationFormText = "Место нахождения опасных производственных объектов";
       this.liMemoOLSA.Location = new System.Drawing.Point(126, 42);
       this.liMemoOLSA.Name = "liMemoOLSA";
@@ -2232,7 +2229,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liMemoOLSA.Text = "Место нахождения опасных производственных объектов";
       this.liMemoOLSA.TextLocation = DevExpress.Utils.Locations.Top;
       this.liMemoOLSA.TextSize = new System.Drawing.Size(319, 13);
-      this.liButtonOLSA.Control = (System.Windows.Forms.Control) this.sbOLSA;
+      this.liButtonOLSA.Control = this.sbOLSA;
       this.liButtonOLSA.CustomizationFormText = "liButtonOLSA";
       this.liButtonOLSA.Location = new System.Drawing.Point(698, 111);
       this.liButtonOLSA.Name = "liButtonOLSA";
@@ -2248,7 +2245,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.esOLSA2.Size = new System.Drawing.Size(27, 69);
       this.esOLSA2.Text = "esOLSA2";
       this.esOLSA2.TextSize = new System.Drawing.Size(0, 0);
-      this.liERPPersonName.Control = (System.Windows.Forms.Control) this.teERPPersonName;
+      this.liERPPersonName.Control = this.teERPPersonName;
       this.liERPPersonName.CustomizationFormText = "Наименование лица (ФГИС ЕРП)";
       this.liERPPersonName.Location = new System.Drawing.Point(0, 41);
       this.liERPPersonName.Name = "liERPPersonName";
@@ -2257,7 +2254,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       this.liERPPersonName.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
       this.liERPPersonName.TextSize = new System.Drawing.Size(165, 13);
       this.liERPPersonName.TextToControlDistance = 5;
-      this.lciPersonLocation2.Control = (System.Windows.Forms.Control) this.acPersonLocation2;
+      this.lciPersonLocation2.Control = this.acPersonLocation2;
       this.lciPersonLocation2.CustomizationFormText = "Место нахождения ЮЛ/ИП или филиалов";
       this.lciPersonLocation2.Location = new System.Drawing.Point(0, 113);
     }
@@ -3173,11 +3170,6 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             // 
             this.lciDurationHours.Control = this.seDurationHours;
         }
-        /// <summary>
-        /// Finishes the designer setup and makes the EndInit and ResumeLayout calls, so it belongs
-        /// at the end of form initialization. The cancellation-reasons box's Enabled state follows
-        /// IsCancelled through its binding.
-        /// </summary>
         private void InitializeComponentPart5()
         {
             // 
