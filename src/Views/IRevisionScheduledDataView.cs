@@ -12,7 +12,7 @@ namespace IS.DaldeNia.UI.Revision.Views
     public interface IRevisionScheduledDataView : IDataView<RevisionScheduledView>
     {
         /// <summary>
-        /// Scheduled and unscheduled inspections share this tab, so edits here may require
+        /// The unscheduled inspections are on the linked tab, so edits here may require
         /// RefreshUnscheduled.
         /// </summary>
         IExecutableForm<RevisionUnscheduledView> RevisionUnscheduledEditForm { get; }

@@ -4,7 +4,7 @@ using IS.DaldeNia.UI.Common.WinControls;
 namespace IS.DaldeNia.UI.Revision.WinControls
 {
     /// <summary>
-    /// Фейковый контрол для вывода данных об отдельном Job навигации по внеплановым ревизиям
+    /// Фейковый контрол для вывода данных о внеплановых ревизиях
     /// </summary>
     public class FakeRevisionUnscheduledDataWinControl : AbstractDataWinControl<RevisionUnscheduledView>
     {

@@ -32,7 +32,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
         /// </summary>
         protected override string Text { get { return @"Операции Проверки (плановые)"; } }
 
-        #region Implementation of IAbstractDataView
+        #region View model
 
         /// <summary>
         /// Write-only and settable once. A null value or any assignment after the first is ignored,

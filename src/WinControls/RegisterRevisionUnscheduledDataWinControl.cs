@@ -8,7 +8,7 @@ using IS.DaldeNia.UI.Revision.Views;
 namespace IS.DaldeNia.UI.Revision.WinControls
 {
     /// <summary>
-    /// Провердены неплановые проверки
+    /// Реестр внеплановых проверок
     /// </summary>
     public partial class RegisterRevisionUnscheduledDataWinControl : FakeRegisterRevisionUnscheduledDataWinControl,IRevisionUnscheduledDataView
     {
@@ -57,7 +57,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
      
         #endregion
 
-        #region IRevisionView
+        #region IRevisionUnscheduledDataView
 
         /// <summary>
         /// Форма редактирования для грида
@@ -81,7 +81,7 @@ namespace IS.DaldeNia.UI.Revision.WinControls
             }
         }
 
-        #endregion IRevisionView
+        #endregion IRevisionUnscheduledDataView
 
         public IExecutableForm<IS.DaldeNia.Core.Data.Revision> CancellationReasonEditForm
         {

@@ -15,7 +15,7 @@ using IS.DaldeNia.UI.Revision.ViewModels;
 
 namespace IS.DaldeNia.UI.Revision.WinForms
 {
-    public partial class RevisionEfficiencyEstimationDataWinControl : FakeRevisionScheduledDataWinControl, IDataView<RevisionEfficiencyEstimation>
+    public partial class RevisionEfficiencyEstimationDataWinControl : FakeRevisionEfficiencyEstimationDataWinControl, IDataView<RevisionEfficiencyEstimation>
     {
         private RevisionEfficiencyEstimationDataViewModel _viewModel;
 

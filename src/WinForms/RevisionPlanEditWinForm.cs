@@ -58,7 +58,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         }
 
         /// <summary>
-        /// Puts the editor under its caption's row, bound to the plan's property and enabled by
+        /// Puts the editor beside its caption, bound to the plan's property and enabled by
         /// the view model's IsEnabled.
         /// </summary>
         private void AddField(string caption, BaseEdit editor, string dataMember, ref int top)

@@ -1058,7 +1058,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.btnAddResult.StyleController = this.lcMain;
             this.btnAddResult.TabIndex = 40;
             this.btnAddResult.Text = "Добавить результат проверки";
-            this.btnAddResult.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.btnAddResult.Click += new System.EventHandler(this.btnAddResult_Click);
             //
             // tePersonName
             //

@@ -278,7 +278,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             lcgSave.DataBindings["Visibility"].Format += (s, e) => { e.Value = ((bool?)e.Value == true) ? LayoutVisibility.Never : LayoutVisibility.Always; };
         }
 
-        #region Overrides of AbstractRevisionEditWinForm<RevisionScheduled>
+        #region Overrides of AbstractEditWinForm<RevisionScheduledView>
 
         /// <summary>
         /// Метод связывания контрола с ViewModel
@@ -483,7 +483,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         /// Adding and removing a result is delegated to the view model. The form then reflects the
         /// change through AddDeleteResult.
         /// </summary>
-        void simpleButton1_Click(object sender, EventArgs e)
+        void btnAddResult_Click(object sender, EventArgs e)
         {   
             _viewModel.AddDeleteResult();
         }

@@ -511,7 +511,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         /// Delegates to the view model, which then calls back into this form's AddDeleteResult to
         /// refresh the bindings.
         /// </summary>
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnAddResult_Click(object sender, EventArgs e)
         {
             _viewModel.AddDeleteResult();
         }

@@ -37,7 +37,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
       private DevExpress.XtraLayout.LayoutControlItem lciPreceptRenouncement;
       private DevExpress.XtraLayout.LayoutControlItem lciActions;
       private DevExpress.XtraLayout.LayoutControlItem lciSuspension;
-      private DevExpress.XtraLayout.LayoutControlItem cliWithdraw;
+      private DevExpress.XtraLayout.LayoutControlItem lciWithdraw;
       private DevExpress.XtraLayout.LayoutControlItem lciPreceptExecution;
       private UI.Common.WinControls.DataTextEdit teDecreeExecution;
       private UI.Common.WinControls.DataTextEdit teAppeal;
@@ -67,7 +67,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
        private DevExpress.XtraEditors.CheckEdit ceIsEliminated;
        private DevExpress.XtraLayout.LayoutControlItem lciIsEliminated;
        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-       private DevExpress.XtraEditors.SpinEdit textEditName;
+       private DevExpress.XtraEditors.SpinEdit seNumber;
        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
 
       /// <summary>
@@ -131,7 +131,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           this.lciPreceptRenouncement = new DevExpress.XtraLayout.LayoutControlItem();
           this.lciActions = new DevExpress.XtraLayout.LayoutControlItem();
           this.lciSuspension = new DevExpress.XtraLayout.LayoutControlItem();
-          this.cliWithdraw = new DevExpress.XtraLayout.LayoutControlItem();
+          this.lciWithdraw = new DevExpress.XtraLayout.LayoutControlItem();
           this.lciPreceptExecution = new DevExpress.XtraLayout.LayoutControlItem();
           this.lciDecreeExecution = new DevExpress.XtraLayout.LayoutControlItem();
           this.lciAppeal = new DevExpress.XtraLayout.LayoutControlItem();
@@ -151,7 +151,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           this.lciIsEliminated = new DevExpress.XtraLayout.LayoutControlItem();
           this.esiResultBottom = new DevExpress.XtraLayout.EmptySpaceItem();
           this.emptySpaceItem4 = new DevExpress.XtraLayout.EmptySpaceItem();
-          this.textEditName = new DevExpress.XtraEditors.SpinEdit();
+          this.seNumber = new DevExpress.XtraEditors.SpinEdit();
           this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
           ((System.ComponentModel.ISupportInitialize)(this.modelBindingSource)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.revisionResultBindingSource)).BeginInit();
@@ -191,7 +191,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           ((System.ComponentModel.ISupportInitialize)(this.lciPreceptRenouncement)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciActions)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciSuspension)).BeginInit();
-          ((System.ComponentModel.ISupportInitialize)(this.cliWithdraw)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.lciWithdraw)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciPreceptExecution)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciDecreeExecution)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciAppeal)).BeginInit();
@@ -211,7 +211,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           ((System.ComponentModel.ISupportInitialize)(this.lciIsEliminated)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.esiResultBottom)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).BeginInit();
-          ((System.ComponentModel.ISupportInitialize)(this.textEditName.Properties)).BeginInit();
+          ((System.ComponentModel.ISupportInitialize)(this.seNumber.Properties)).BeginInit();
           ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).BeginInit();
           this.SuspendLayout();
           // 
@@ -243,7 +243,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           // 
           // lcNew
           // 
-          this.lcNew.Controls.Add(this.textEditName);
+          this.lcNew.Controls.Add(this.seNumber);
           this.lcNew.Controls.Add(this.ceIsEliminated);
           this.lcNew.Controls.Add(this.dluePersonType);
           this.lcNew.Controls.Add(this.dataTextEdit2);
@@ -585,7 +585,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             this.lciPreceptRenouncement,
             this.lciActions,
             this.lciSuspension,
-            this.cliWithdraw,
+            this.lciWithdraw,
             this.lciPreceptExecution,
             this.lciDecreeExecution,
             this.lciAppeal,
@@ -680,17 +680,17 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           this.lciSuspension.TextSize = new System.Drawing.Size(541, 13);
           this.lciSuspension.TextToControlDistance = 5;
           // 
-          // cliWithdraw
+          // lciWithdraw
           // 
-          this.cliWithdraw.Control = this.teWithdraw;
-          this.cliWithdraw.CustomizationFormText = "Сведения об отзыве продукции";
-          this.cliWithdraw.Location = new System.Drawing.Point(0, 270);
-          this.cliWithdraw.Name = "cliWithdraw";
-          this.cliWithdraw.Size = new System.Drawing.Size(741, 24);
-          this.cliWithdraw.Text = "Сведения об отзыве продукции";
-          this.cliWithdraw.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-          this.cliWithdraw.TextSize = new System.Drawing.Size(163, 13);
-          this.cliWithdraw.TextToControlDistance = 5;
+          this.lciWithdraw.Control = this.teWithdraw;
+          this.lciWithdraw.CustomizationFormText = "Сведения об отзыве продукции";
+          this.lciWithdraw.Location = new System.Drawing.Point(0, 270);
+          this.lciWithdraw.Name = "lciWithdraw";
+          this.lciWithdraw.Size = new System.Drawing.Size(741, 24);
+          this.lciWithdraw.Text = "Сведения об отзыве продукции";
+          this.lciWithdraw.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+          this.lciWithdraw.TextSize = new System.Drawing.Size(163, 13);
+          this.lciWithdraw.TextToControlDistance = 5;
           // 
           // lciPreceptExecution
           // 
@@ -922,27 +922,27 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           this.emptySpaceItem4.Text = "emptySpaceItem4";
           this.emptySpaceItem4.TextSize = new System.Drawing.Size(0, 0);
           // 
-          // textEditName
+          // seNumber
           // 
-          this.textEditName.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "Number", true));
-          this.textEditName.EditValue = new decimal(new int[] {
+          this.seNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.modelBindingSource, "Number", true));
+          this.seNumber.EditValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-          this.textEditName.Location = new System.Drawing.Point(131, 15);
-          this.textEditName.Name = "textEditName";
-          this.textEditName.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+          this.seNumber.Location = new System.Drawing.Point(131, 15);
+          this.seNumber.Name = "seNumber";
+          this.seNumber.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-          this.textEditName.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
-          this.textEditName.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
-          this.textEditName.Size = new System.Drawing.Size(224, 20);
-          this.textEditName.StyleController = this.lcNew;
-          this.textEditName.TabIndex = 36;
+          this.seNumber.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
+          this.seNumber.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
+          this.seNumber.Size = new System.Drawing.Size(224, 20);
+          this.seNumber.StyleController = this.lcNew;
+          this.seNumber.TabIndex = 36;
           // 
           // layoutControlItem9
           // 
-          this.layoutControlItem9.Control = this.textEditName;
+          this.layoutControlItem9.Control = this.seNumber;
           this.layoutControlItem9.CustomizationFormText = "Номер";
           this.layoutControlItem9.Location = new System.Drawing.Point(0, 0);
           this.layoutControlItem9.Name = "layoutControlItem9";
@@ -997,7 +997,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           ((System.ComponentModel.ISupportInitialize)(this.lciPreceptRenouncement)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciActions)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciSuspension)).EndInit();
-          ((System.ComponentModel.ISupportInitialize)(this.cliWithdraw)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.lciWithdraw)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciPreceptExecution)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciDecreeExecution)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.lciAppeal)).EndInit();
@@ -1017,7 +1017,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
           ((System.ComponentModel.ISupportInitialize)(this.lciIsEliminated)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.esiResultBottom)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem4)).EndInit();
-          ((System.ComponentModel.ISupportInitialize)(this.textEditName.Properties)).EndInit();
+          ((System.ComponentModel.ISupportInitialize)(this.seNumber.Properties)).EndInit();
           ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).EndInit();
           this.ResumeLayout(false);
 

@@ -11,7 +11,7 @@ using IS.DaldeNia.UI.Revision.Views;
 namespace IS.DaldeNia.UI.Revision.WinForms
 {
     /// <summary>
-    /// Карточка записи о проверке юр.лица
+    /// Карточка нарушения, выявленного при проверке
     /// </summary>
     public partial class RevisionViolationEditWinForm : FakeRevisionViolationEditWinForm, IRevisionViolationEditView
     {
@@ -101,7 +101,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         }
 
         /// <summary>
-        /// Метод, возвращающий информацию и типе лица
+        /// Метод, возвращающий информацию о типе лица
         /// </summary>
         public object PersonType
         {

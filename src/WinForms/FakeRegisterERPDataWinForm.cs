@@ -5,9 +5,9 @@ namespace IS.DaldeNia.UI.Revision.WinForms
     /// <summary>
     /// Fixes the form's data type to ERPPlanRegularView records.
     /// </summary>
-    public class FakeRegisterERPDataWinFormm : AbstractDataWinForm<Core.Data.ERPPlanRegularView>
+    public class FakeRegisterERPDataWinForm : AbstractDataWinForm<Core.Data.ERPPlanRegularView>
     {
-        public FakeRegisterERPDataWinFormm()
+        public FakeRegisterERPDataWinForm()
         {
 
         }

@@ -7,7 +7,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
     /// Empty subclass that closes the generic AbstractDataWinControl over
     /// RevisionEfficiencyEstimation.
     /// </summary>
-    public class FakeRevisionScheduledDataWinControl : AbstractDataWinControl<RevisionEfficiencyEstimation>
+    public class FakeRevisionEfficiencyEstimationDataWinControl : AbstractDataWinControl<RevisionEfficiencyEstimation>
     {
     }
 }

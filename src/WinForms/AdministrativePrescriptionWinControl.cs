@@ -26,10 +26,10 @@ namespace IS.DaldeNia.UI.Revision.WinForms
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraEditors.TextEdit prescriptionEdit;
-        private DevExpress.XtraLayout.LayoutControlItem ciProtocol;
+        private DevExpress.XtraLayout.LayoutControlItem ciPrescription;
         private DevExpress.XtraEditors.TextEdit articleEdit;
         private DevExpress.XtraEditors.DateEdit operationDateEdit;
-        private DevExpress.XtraLayout.LayoutControlItem ciProtocolDate;
+        private DevExpress.XtraLayout.LayoutControlItem ciPrescriptionDate;
         private DevExpress.XtraLayout.LayoutControlItem ciArticleViolations;
         private DevExpress.XtraEditors.SimpleButton editBtn;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
@@ -123,8 +123,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             operationDateEdit = new DateEdit();
             prescriptionEdit = new TextEdit();
             layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
-            ciProtocol = new DevExpress.XtraLayout.LayoutControlItem();
-            ciProtocolDate = new DevExpress.XtraLayout.LayoutControlItem();
+            ciPrescription = new DevExpress.XtraLayout.LayoutControlItem();
+            ciPrescriptionDate = new DevExpress.XtraLayout.LayoutControlItem();
             ciArticleViolations = new DevExpress.XtraLayout.LayoutControlItem();
             layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -137,8 +137,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             ((ISupportInitialize)operationDateEdit.Properties).BeginInit();
             ((ISupportInitialize)prescriptionEdit.Properties).BeginInit();
             ((ISupportInitialize)layoutControlGroup1).BeginInit();
-            ((ISupportInitialize)ciProtocol).BeginInit();
-            ((ISupportInitialize)ciProtocolDate).BeginInit();
+            ((ISupportInitialize)ciPrescription).BeginInit();
+            ((ISupportInitialize)ciPrescriptionDate).BeginInit();
             ((ISupportInitialize)ciArticleViolations).BeginInit();
             ((ISupportInitialize)layoutControlItem1).BeginInit();
             ((ISupportInitialize)layoutControlItem2).BeginInit();
@@ -224,7 +224,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             layoutControlGroup1.CustomizationFormText = "layoutControlGroup1";
             layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             layoutControlGroup1.GroupBordersVisible = false;
-            layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { ciProtocol, ciProtocolDate, ciArticleViolations, layoutControlItem1, layoutControlItem2 });
+            layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { ciPrescription, ciPrescriptionDate, ciArticleViolations, layoutControlItem1, layoutControlItem2 });
             layoutControlGroup1.Location = new Point(0, 0);
             layoutControlGroup1.Name = "layoutControlGroup1";
             layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
@@ -232,32 +232,32 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             layoutControlGroup1.Text = "layoutControlGroup1";
             layoutControlGroup1.TextVisible = false;
             // 
-            // ciProtocol
+            // ciPrescription
             // 
-            ciProtocol.Control = prescriptionEdit;
-            ciProtocol.CustomizationFormText = "ciProtocol";
-            ciProtocol.Location = new Point(0, 0);
-            ciProtocol.Name = "ciProtocol";
-            ciProtocol.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 2, 1, 0);
-            ciProtocol.Size = new Size(289, 24);
-            ciProtocol.Text = "Номер предписания";
-            ciProtocol.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            ciProtocol.TextSize = new Size(146, 13);
-            ciProtocol.TextToControlDistance = 3;
+            ciPrescription.Control = prescriptionEdit;
+            ciPrescription.CustomizationFormText = "ciPrescription";
+            ciPrescription.Location = new Point(0, 0);
+            ciPrescription.Name = "ciPrescription";
+            ciPrescription.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 2, 1, 0);
+            ciPrescription.Size = new Size(289, 24);
+            ciPrescription.Text = "Номер предписания";
+            ciPrescription.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            ciPrescription.TextSize = new Size(146, 13);
+            ciPrescription.TextToControlDistance = 3;
             // 
-            // ciProtocolDate
+            // ciPrescriptionDate
             // 
-            ciProtocolDate.Control = operationDateEdit;
-            ciProtocolDate.CustomizationFormText = "Дата протокола";
-            ciProtocolDate.Location = new Point(289, 0);
-            ciProtocolDate.Name = "ciProtocolDate";
-            ciProtocolDate.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 1, 0);
-            ciProtocolDate.Size = new Size(140, 24);
-            ciProtocolDate.Spacing = new DevExpress.XtraLayout.Utils.Padding(20, 0, 0, 0);
-            ciProtocolDate.Text = "Дата";
-            ciProtocolDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AlignLocal;
-            ciProtocolDate.TextSize = new Size(26, 13);
-            ciProtocolDate.TextToControlDistance = 5;
+            ciPrescriptionDate.Control = operationDateEdit;
+            ciPrescriptionDate.CustomizationFormText = "Дата протокола";
+            ciPrescriptionDate.Location = new Point(289, 0);
+            ciPrescriptionDate.Name = "ciPrescriptionDate";
+            ciPrescriptionDate.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 1, 0);
+            ciPrescriptionDate.Size = new Size(140, 24);
+            ciPrescriptionDate.Spacing = new DevExpress.XtraLayout.Utils.Padding(20, 0, 0, 0);
+            ciPrescriptionDate.Text = "Дата";
+            ciPrescriptionDate.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AlignLocal;
+            ciPrescriptionDate.TextSize = new Size(26, 13);
+            ciPrescriptionDate.TextToControlDistance = 5;
             // 
             // ciArticleViolations
             // 
@@ -326,8 +326,8 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             ((ISupportInitialize)operationDateEdit.Properties).EndInit();
             ((ISupportInitialize)prescriptionEdit.Properties).EndInit();
             ((ISupportInitialize)layoutControlGroup1).EndInit();
-            ((ISupportInitialize)ciProtocol).EndInit();
-            ((ISupportInitialize)ciProtocolDate).EndInit();
+            ((ISupportInitialize)ciPrescription).EndInit();
+            ((ISupportInitialize)ciPrescriptionDate).EndInit();
             ((ISupportInitialize)ciArticleViolations).EndInit();
             ((ISupportInitialize)layoutControlItem1).EndInit();
             ((ISupportInitialize)layoutControlItem2).EndInit();
