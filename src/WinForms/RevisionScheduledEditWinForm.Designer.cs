@@ -101,7 +101,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             if (_viewModel.IsFias)
                 address = new Common.WinForms.AddressFiasEditWinForm().Execute(null, false, false, false) as string;
             else
-                address = new Common.WinForms.AddressEditWiForm().Execute(null, false, false) as string;
+                address = new Common.WinForms.AddressEditWinForm().Execute(null, false, false) as string;
             mePLSA.Text = string.IsNullOrWhiteSpace(mePLSA.Text) ? address : mePLSA.Text + ";\r\n" + address;
         }
 
@@ -137,7 +137,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             if (_viewModel.IsFias)
                 address = new Common.WinForms.AddressFiasEditWinForm().Execute(null, false, false, false) as string;
             else
-                address = new Common.WinForms.AddressEditWiForm().Execute(null, false, false) as string;
+                address = new Common.WinForms.AddressEditWinForm().Execute(null, false, false) as string;
             meRLSA.Text = string.IsNullOrWhiteSpace(meRLSA.Text) ? address : meRLSA.Text + ";\r\n" + address;
         }
 
@@ -173,7 +173,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             if (_viewModel.IsFias)
                 address = new Common.WinForms.AddressFiasEditWinForm().Execute(null, false, false, false) as string;
             else
-                address = new Common.WinForms.AddressEditWiForm().Execute(null, false, false) as string;
+                address = new Common.WinForms.AddressEditWinForm().Execute(null, false, false) as string;
             meALSA.Text = string.IsNullOrWhiteSpace(meALSA.Text) ? address : meALSA.Text + ";\r\n" + address;
         }
 
@@ -209,7 +209,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             if (_viewModel.IsFias)
                 address = new Common.WinForms.AddressFiasEditWinForm().Execute(null, false, false, false) as string;
             else
-                address = new Common.WinForms.AddressEditWiForm().Execute(null, false, false) as string;
+                address = new Common.WinForms.AddressEditWinForm().Execute(null, false, false) as string;
             meOLSA.Text = string.IsNullOrWhiteSpace(meOLSA.Text) ? address : meOLSA.Text + ";\r\n" + address;
         }
 

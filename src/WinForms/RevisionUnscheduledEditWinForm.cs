@@ -643,7 +643,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             }
             else
             {
-                address = new AddressEditWiForm().Execute(null, false, false) as string;
+                address = new AddressEditWinForm().Execute(null, false, false) as string;
             }
 
             // Addresses are joined with ';' and a line break; the single-address branch of
@@ -699,7 +699,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             }
             else
             {
-                address = new AddressEditWiForm().Execute(null, false, false) as string;
+                address = new AddressEditWinForm().Execute(null, false, false) as string;
             }
 
             // The same "; + line break" separator that cePLSA_CheckedChanged splits on.
@@ -753,7 +753,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             }
             else
             {
-                address = new AddressEditWiForm().Execute(null, false, false) as string;
+                address = new AddressEditWinForm().Execute(null, false, false) as string;
             }
 
             // The same separator that ceALSA_CheckedChanged splits on.
@@ -807,7 +807,7 @@ namespace IS.DaldeNia.UI.Revision.WinForms
             }
             else
             {
-                address = new AddressEditWiForm().Execute(null, false, false) as string;
+                address = new AddressEditWinForm().Execute(null, false, false) as string;
             }
 
             // The same separator that ceOLSA_CheckedChanged splits on.

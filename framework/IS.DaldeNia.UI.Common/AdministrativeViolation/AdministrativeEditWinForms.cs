@@ -70,7 +70,7 @@ namespace IS.DaldeNia.UI.AdministrativeViolation.ViewModels
         }
     }
 
-    /// <summary>Leftover of the designer; nothing uses it.</summary>
+    /// <summary>The design-time data source type of AdministrativePrescriptionWinControl's view-model binding source; it has no members.</summary>
     public class WorkOnLineRaidEditViewModel
     {
     }

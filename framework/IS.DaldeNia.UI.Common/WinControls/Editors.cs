@@ -136,7 +136,7 @@ namespace IS.DaldeNia.UI.Common.WinControls
         {
             if (!Enabled || Properties.ReadOnly)
                 return;
-            var address = new WinForms.AddressEditWiForm().Execute(Value, IsObject, IsPersonAddress) as string;
+            var address = new WinForms.AddressEditWinForm().Execute(Value, IsObject, IsPersonAddress) as string;
             if (address != null)
                 Value = address;
         }

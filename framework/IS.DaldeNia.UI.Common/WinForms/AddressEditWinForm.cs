@@ -8,7 +8,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
     /// <summary>
     /// The address dialog: the parts of an address, joined into the one string it hands back.
     /// </summary>
-    public class AddressEditWiForm : Form
+    public class AddressEditWinForm : Form
     {
         private static readonly string[] Parts = { "Индекс", "Регион", "Район", "Населённый пункт", "Улица", "Дом", "Корпус", "Квартира" };
         private static readonly string[] Prefixes = { "", "", "", "", "", "д. ", "корп. ", "кв. " };
@@ -16,7 +16,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
         private readonly TextBox[] _parts;
         private readonly TextBox _address;
 
-        public AddressEditWiForm()
+        public AddressEditWinForm()
         {
             Text = "Адрес";
             FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -73,7 +73,7 @@ namespace IS.DaldeNia.UI.Common.WinForms
     /// The address dialog of the FIAS address classifier; without the classifier at hand the
     /// parts are typed in as in the plain dialog.
     /// </summary>
-    public class AddressFiasEditWinForm : AddressEditWiForm
+    public class AddressFiasEditWinForm : AddressEditWinForm
     {
         /// <param name="isEpgu">an address for the public services portal</param>
         public object Execute(object value, bool isObject, bool isPersonAddress, bool isEpgu)
