@@ -157,11 +157,11 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void PrintRevisionUnsheldued_FillsTheCard()
+        public void PrintRevisionUnscheduledCard_FillsTheCard()
         {
             var result = new RevisionResult { ActLocation = "г. Москва", ActDate = March15, Address = "ул. Ленина, 1", RevisionDate = March15 };
 
-            var file = Print(() => RevisionPrintHelper.PrintRevisionUnsheldued(Revision("ИП Сидоров"), result));
+            var file = Print(() => RevisionPrintHelper.PrintRevisionUnscheduledCard(Revision("ИП Сидоров"), result));
 
             Assert.Contains("По адресу/адресам: ул. Ленина, 1", file);
             Assert.Contains("была проведена внеплановая документарная выездная проверка в отношении: ИП Сидоров", file);
@@ -169,7 +169,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
 
             // A result with an inspection date but no act date is printed with the duration blank.
             result.ActDate = null;
-            file = Print(() => RevisionPrintHelper.PrintRevisionUnsheldued(Revision("ИП Сидоров"), result));
+            file = Print(() => RevisionPrintHelper.PrintRevisionUnscheduledCard(Revision("ИП Сидоров"), result));
             Assert.Contains("с 10 час. 30 мин. до 10 час. 30 мин. Продолжительность  ", file);
         }
     }

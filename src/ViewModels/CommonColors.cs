@@ -178,12 +178,12 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 
         public string GetGroupDescription(string index)
         {
-            // Throws while no refresh has filled the header list, and on a null index.
-            var estimatioinHeader = estimationHeaders.FirstOrDefault(x => x.Index.Equals(index));
+            // Throws while no refresh has filled the header list.
+            var estimationHeader = estimationHeaders.FirstOrDefault(x => x.Index.Equals(index));
 
-            if (estimatioinHeader != null)
+            if (estimationHeader != null)
             {
-                return " – " + estimatioinHeader.Name;
+                return " – " + estimationHeader.Name;
             }
 
             return string.Empty;
@@ -229,7 +229,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         private void RunEstimation()
         {
             EstimateV3();
-            ((IView)_view).VisibleLoadForm(false);
+            _view.VisibleLoadForm(false);
 
             RefreshCollection();
 
@@ -350,11 +350,11 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 GetDAO<AdministrationViolationDecisionDAO>().GetForInspectorate(inspectorateId);
 
             var decisionsCount = decisions.Count;
-            // Despite the name, this counts decisions whose punishment type is not 8, and the
-            // difference below counts those that are.
+            // Counts decisions whose punishment type is not 8 (a warning); the difference below
+            // counts the warnings.
             var decisionNotWarnings = decisions.Count(x => x.PunishmentType.Id != 8);
 
-            var decisionNotWarningsCount = decisionsCount - decisionNotWarnings;
+            var warningsCount = decisionsCount - decisionNotWarnings;
             totalAdministrativeViolationsNoPenalty.Value = decisionNotWarnings.ToString();
 
             // With no decisions the percentage keeps its previous value.
@@ -362,7 +362,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             {
                 // The integer count is cast to decimal first, so 3 of 4 gives 75.00% and not zero.
                 totalAdministrativeViolationsProcent.Value = string.Format("{0:0.00}%",
-                    (decimal)decisionNotWarningsCount / decisionsCount * 100);
+                    (decimal)warningsCount / decisionsCount * procent);
             }
 
             var decisionFine = decisions.Where(x => x.PunishmentType.Id == 3).ToList();
@@ -376,7 +376,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 // Divided by all violations, not by decisions; the fineCount guard holds only if
                 // violations are at least as many as fines.
                 totalAdministrativeViolationsMoreThousand.Value = string.Format("{0:0.00}%",
-                    (decimal)fineCount / violationsCount * 100);
+                    (decimal)fineCount / violationsCount * procent);
             }
 
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
@@ -53,7 +52,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             // The item is passed so the refresh can keep the current selection; the list is
             // filtered by the chosen inspectorate.
             if (_initialized)
-                CollectionHelper.Refresh(DataCollection, (IList)Client.GetRevisionPlans(Inspectorate), item);
+                CollectionHelper.Refresh(DataCollection, Client.GetRevisionPlans(Inspectorate), item);
         }		
 
 		public RegisterPlanDataViewModel(IRegisterRevisionDataView view) : base(view)
@@ -66,7 +65,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 SmallGlyph = BarIconHelper.GetGlyph(@"/Images/Icons16/printer_16.png")
             };
 			_view = view;
-			InspectorateList = new ListCollectionView((IList)GetDAO<InspectorateDAO>().GetAll())
+			InspectorateList = new ListCollectionView(GetDAO<InspectorateDAO>().GetAll())
 			{
 			};
 			// Runs before _initialized is set, so the RefreshCollection override is a no-op during
@@ -115,8 +114,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             if (SelectedItem == null)
                 return;
             
-            SMEVAgent lSMEVAgent = new SMEVAgent();
-            lSMEVAgent.SendRevisionPlanToERP(SelectedItem.Id);
+            new SMEVAgent().SendRevisionPlanToERP(SelectedItem.Id);
         }
 
         /// <summary>
@@ -222,7 +220,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         /// </summary>
         protected override void Delete()
         {
-            if (((InspectorateDomainObject)SelectedItem).Inspectorate_Id == Current.Inspectorate_Id)
+            if (SelectedItem.Inspectorate_Id == Current.Inspectorate_Id)
             {
 
                 // Any linked inspection blocks deletion, e.g. 3 inspections gives "В плане 3 …"

@@ -32,8 +32,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 			{
 				// IsSended is nullable here, so null counts as not sent and the form stays
 				// editable.
-				bool isNotSended = Model.IsSended != true;
-				IsEnabled = isNotSended;
+				IsEnabled = Model.IsSended != true;
 				// A copy of a plan whose status has a value other than 0 or 4 is flagged as
 				// changed in ERP.
 				if (executeType == ExecuteType.Copy && Model.Status.HasValue && Model.Status != 4
@@ -46,8 +45,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 
 		internal int GetNumberlessRevisionCount()
 		{
-			RevisionPlanDAO DAO = GetDAO<RevisionPlanDAO>();
-			return DAO.GetNumberlessRevisionCount(Model.Id);
+			return GetDAO<RevisionPlanDAO>().GetNumberlessRevisionCount(Model.Id);
 		}
 
 		protected override void SaveAndExit()

@@ -14,7 +14,6 @@ using IS.DaldeNia.UI.Revision.Views;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Data;
-using Inspector = IS.DaldeNia.Platform.Core.Data.Inspector;
 using IS.DaldeNia.DAL.Common;
 using System.Collections.Generic;
 
@@ -44,7 +43,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 RevisionModel = GetDAO<RevisionDAO>().Create();
                 RevisionModel.Inspector_Id = Current.Inspector_Id;
                 RevisionModel.Inspector =
-                    (Inspector)GetDAO<InspectorDAO>().GetById(Current.Inspector_Id);
+                    GetDAO<InspectorDAO>().GetById(Current.Inspector_Id);
                 RevisionModel.IsScheduled = true;
                 AddedRevision = false;
                 // A single extra property is either the person the revision is created for or a
@@ -105,7 +104,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                         {
                             // An existing revision stays editable only while it has not been sent
                             // (IsSended is false). In Result mode it is always read-only.
-                            IsEnabled = RevisionModel.IsSended == !true;
+                            IsEnabled = RevisionModel.IsSended == false;
                         }
 
                         if (executeType == ExecuteType.Update)
@@ -172,10 +171,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 base.SaveAndExit();
 
 
-            var revisionPlan = GetDAO<RevisionPlanDAO>();
             // Recalculates the state of the plan this revision belongs to after saving. Validation
             // guarantees a plan for scheduled revisions.
-            revisionPlan.CalculatePlanState(RevisionModel.RevisionPlan.Id);
+            GetDAO<RevisionPlanDAO>().CalculatePlanState(RevisionModel.RevisionPlan.Id);
         }
 
         private bool ValidateFields()

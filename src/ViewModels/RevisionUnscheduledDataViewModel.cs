@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using IS.DaldeNia.Core.Data;
@@ -48,7 +47,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             if (_currentPerson != null)
                 CollectionHelper.Refresh(
                     DataCollection, 
-                    uodWithNewData : (IList)Client.Get(_currentPerson.Number.Value), 
+                    uodWithNewData : Client.Get(_currentPerson.Number.Value), 
                     updateItem : item);
         }
 

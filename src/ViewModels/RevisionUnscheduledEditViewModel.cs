@@ -40,8 +40,6 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
             {
                 RevisionModel = GetDAO<RevisionDAO>().Create();
                 RevisionModel.Inspector_Id = Current.Inspector_Id;
-                // Assumes the current user has an inspector, since Value throws when Inspector_Id
-                // is null.
                 RevisionModel.Inspector = GetDAO<InspectorDAO>().GetById(RevisionModel.Inspector_Id.Value);
                 RevisionModel.IsScheduled = false;
                 AddedRevision = false;
@@ -149,7 +147,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                         {
                             // In Edit mode the form is editable only while the revision has not
                             // been sent.
-                            IsEnabled = RevisionModel.IsSended == !true;
+                            IsEnabled = RevisionModel.IsSended == false;
                         }
                         if (executeType == ExecuteType.Edit)
                         {
@@ -214,48 +212,48 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
 
         private bool ValidateFields()
         {
-            var errorString = new List<string>();
+            var errors = new List<string>();
 
             if (!RevisionModel.Person_Id.HasValue)
             {
-                errorString.Add("Не указано лицо");
+                errors.Add("Не указано лицо");
             }
             if (string.IsNullOrWhiteSpace(RevisionModel.Inn))
             {
-                errorString.Add("Не указан ИНН");
+                errors.Add("Не указан ИНН");
             }
             if (string.IsNullOrWhiteSpace(RevisionModel.Ogrn))
             {
-                errorString.Add("Не указано ОГРН");
+                errors.Add("Не указано ОГРН");
             }
             if (!RevisionModel.StartDate.HasValue)
             {
-                errorString.Add("Не заполнено поле Дата начала проведения проверки");
+                errors.Add("Не заполнено поле Дата начала проведения проверки");
             }
             if (!RevisionModel.EndDate.HasValue)
             {
-                errorString.Add("Не заполнено поле Дата окончания проведения проверки");
+                errors.Add("Не заполнено поле Дата окончания проведения проверки");
             }
             if (RevisionModel.RevisionType == null)
             {
-                errorString.Add("Не заполнено поле Форма проверки");
+                errors.Add("Не заполнено поле Форма проверки");
             }
             if (string.IsNullOrWhiteSpace(RevisionModel.ControlAuthorityName))
             {
-                errorString.Add("Не заполнено поле Наименование КО");
+                errors.Add("Не заполнено поле Наименование КО");
             }
             if (RevisionModel.RevisionFoundation == null)
             {
-                errorString.Add("Не заполнено поле Основание регистрации проверки");
+                errors.Add("Не заполнено поле Основание регистрации проверки");
             }
             if (RevisionModel.IsCancelled && string.IsNullOrEmpty(RevisionModel.CancellationReasons))
             {
-                errorString.Add("Не заполнено поле Основания отмены");
+                errors.Add("Не заполнено поле Основания отмены");
             }
 
-            if (errorString.Count > 0)
+            if (errors.Count > 0)
             {
-                _view.ShowMessage(string.Join(Environment.NewLine, errorString), "Ошибка", MessageBoxButton.OK,
+                _view.ShowMessage(string.Join(Environment.NewLine, errors), "Ошибка", MessageBoxButton.OK,
                                   MessageBoxImage.Exclamation);
                 return false;
             }
@@ -450,7 +448,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         {
             try
             {
-                Reports.RevisionPrintHelper.PrintRevisionUnsheldued(RevisionModel, RevisionResultModel);
+                Reports.RevisionPrintHelper.PrintRevisionUnscheduledCard(RevisionModel, RevisionResultModel);
             }
             catch (Exception e)
             {

@@ -14,15 +14,15 @@ using IS.DaldeNia.UI.Common;
 namespace IS.DaldeNia.UI.Revision.ViewModels
 {
     /// <summary>
-    /// Grid of violations for a single inspection result; it is shown only inside the unscheduled
-    /// inspection edit form and follows its view/edit mode.
+    /// Grid of violations for a single inspection result; it is shown inside the scheduled and
+    /// unscheduled inspection edit forms and follows its view/edit mode.
     /// </summary>
     public class RevisionViolationDataViewModel : AbstractDataViewModel<RevisionViolation, RevisionViolationDAO, IRevisionEditView>
     {
         private Core.Data.Revision _currentRevision;
-        private RevisionResult _currenRevisionResult;
+        private RevisionResult _currentRevisionResult;
 
-        public RevisionViolationDataViewModel(ExecuteType executeType, IRevisionEditView view, Core.Data.Revision curentRevision, RevisionResult currentRevisionResult)
+        public RevisionViolationDataViewModel(ExecuteType executeType, IRevisionEditView view, Core.Data.Revision currentRevision, RevisionResult currentRevisionResult)
             : base(view)
         {
             // Only View mode makes the grid read-only; Create and Edit both allow adding, editing
@@ -36,8 +36,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                 IsEditing = true;
             }
 
-            _currentRevision = curentRevision;
-            _currenRevisionResult = currentRevisionResult;
+            _currentRevision = currentRevision;
+            _currentRevisionResult = currentRevisionResult;
 
             // Loads the grid at once, so the revision and result fields must be set before this
             // call.
@@ -52,9 +52,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
         {
             // With no result there is nothing to load violations for, so the grid is left as it
             // is.
-            if (_currenRevisionResult != null)
+            if (_currentRevisionResult != null)
             {
-                CollectionHelper.Refresh(DataCollection, Client.Get(_currenRevisionResult.Id), item);
+                CollectionHelper.Refresh(DataCollection, Client.Get(_currentRevisionResult.Id), item);
             }
         }
 
@@ -80,7 +80,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels
                     new object[]
                         {
                             _currentRevision,
-                            _currenRevisionResult
+                            _currentRevisionResult
                          };
             }
         }

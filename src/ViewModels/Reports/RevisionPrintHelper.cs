@@ -67,9 +67,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
             // Excel
             Object excel = null;
             // Шаблон документа
-            Object wT = null;
+            Object workbook = null;
             // Рабочий лист
-            Object wBC = null;
+            Object sheet = null;
 
             Object previousReferenceStyle = null;
 
@@ -83,11 +83,11 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 previousReferenceStyle = ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle;
             }
 
-            wT = ExcelHelper.GetXlc(ReportTemplateConsts.RegisterRevisionPlan, ref excel, true);
+            workbook = ExcelHelper.GetXlc(ReportTemplateConsts.RegisterRevisionPlan, ref excel, true);
 
             // Only template type "2" stops quietly when the template is missing. Any other type
             // goes on with a null template, and GetSheet receives null.
-            if (TemplatesType == "2" && wT == null)
+            if (TemplatesType == "2" && workbook == null)
             {
                 // This early return skips both the restore of the reference style and
                 // ReleaseExcel, which leaves Excel open.
@@ -96,11 +96,11 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
 
             try
             {
-                wBC = ExcelHelper.GetSheet(wT, 1);
+                sheet = ExcelHelper.GetSheet(workbook, 1);
 
                 // The format string has no placeholder, so the title is always the fixed text.
-                ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр планов", string.Empty));
-                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", inspectorateName));
+                ExcelHelper.SetCell(sheet, 1, 1, string.Format("Реестр планов", string.Empty));
+                ExcelHelper.SetCell(sheet, 2, 1, string.Format("{0}", inspectorateName));
 
                 // One row per plan and 8 columns. The array is passed to Excel in a single call
                 // instead of cell by cell.
@@ -127,12 +127,12 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 {
                     // Data starts at sheet row 8. The last row is Count + 7, so 3 plans fill rows 8 to
                     // 10.
-                    ExcelHelper.SetCellValues(wBC, 8, 1, (dataCollection.Count + 7), columnCount, dataCollectionArray);
+                    ExcelHelper.SetCellValues(sheet, 8, 1, (dataCollection.Count + 7), columnCount, dataCollectionArray);
                 }
 
                 // With an empty list the range becomes row 8 to row 7, which is still passed to
                 // MakeTableAtRange.
-                ExcelHelper.MakeTableAtRange(wBC, 8, 1, (dataCollection.Count + 7), columnCount, false, true);
+                ExcelHelper.MakeTableAtRange(sheet, 8, 1, (dataCollection.Count + 7), columnCount, false, true);
             }
             finally
             {
@@ -141,7 +141,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 {
                     ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
                 }
-                ExcelHelper.ReleaseExcel(excel, wT, null, null);
+                ExcelHelper.ReleaseExcel(excel, workbook, null, null);
             }
         }
 
@@ -172,8 +172,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 const Int32 columnCount = 27;
 
                 Object excel = null;
-                Object wT = null;
-                Object wBC = null;
+                Object workbook = null;
+                Object sheet = null;
                 Object previousReferenceStyle = null;
 
                 excel = ExcelHelper.OpenWorkbook();
@@ -183,28 +183,28 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                     previousReferenceStyle = ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle;
                 }
 
-                wT = ExcelHelper.GetXlc(ReportTemplateConsts.RevisionPlan, ref excel, true);
+                workbook = ExcelHelper.GetXlc(ReportTemplateConsts.RevisionPlan, ref excel, true);
 
-                if (TemplatesType == "2" && wT == null)
+                if (TemplatesType == "2" && workbook == null)
                 {
                     return;
                 }
 
                 try
                 {
-                    wBC = ExcelHelper.GetSheet(wT, 1);
+                    sheet = ExcelHelper.GetSheet(workbook, 1);
 
                     // A plan without a year gets an empty sheet name and empty year cells.
                     var year = !itemPlan.Year.HasValue ? string.Empty : itemPlan.Year.ToString();
 
-                    ExcelHelper.SetSheetName(wBC, year);
-                    ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", year));
+                    ExcelHelper.SetSheetName(sheet, year);
+                    ExcelHelper.SetCell(sheet, 2, 1, string.Format("{0}", year));
                     // The print date is written as yyyyMMdd, e.g. 20240131, not in the dd.MM.yyyy
                     // format used elsewhere.
-                    ExcelHelper.SetCell(wBC, 3, 1, string.Format("{0:yyyyMMdd}", DateTime.Now));
-                    ExcelHelper.SetCell(wBC, 3, 3, string.Format("{0}", itemPlan.Number));
-                    ExcelHelper.SetCell(wBC, 19, 12, string.Format("{0}", year));
-                    ExcelHelper.SetCell(wBC, 10, 4, string.Format("{0}", inspectorateName));
+                    ExcelHelper.SetCell(sheet, 3, 1, string.Format("{0:yyyyMMdd}", DateTime.Now));
+                    ExcelHelper.SetCell(sheet, 3, 3, string.Format("{0}", itemPlan.Number));
+                    ExcelHelper.SetCell(sheet, 19, 12, string.Format("{0}", year));
+                    ExcelHelper.SetCell(sheet, 10, 4, string.Format("{0}", inspectorateName));
 
                     var listRevisionScheduledViewFiltered = new List<RevisionScheduledView>();
 
@@ -265,12 +265,12 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                     if (dataCollectionArray.Length > 0)
                     {
                         // Rows start at 38. With 2 items the range is rows 38 to 39, columns 1 to 27.
-                        ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                        ExcelHelper.SetCellValues(sheet, firstRowNumber, 1, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
                         // Table formatting covers columns 2 to 26; columns 1 and 27 are left out here.
-                        ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 2, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount - 1), false, true);
+                        ExcelHelper.MakeTableAtRange(sheet, firstRowNumber, 2, (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount - 1), false, true);
                         // A second one-column range at column 28, just past the written data, is also
                         // formatted.
-                        ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, (columnCount + 1), (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount + 1), false, true);
+                        ExcelHelper.MakeTableAtRange(sheet, firstRowNumber, (columnCount + 1), (listRevisionScheduledViewFiltered.Count + firstRowNumber - 1), (columnCount + 1), false, true);
                     }
                 }
                 finally
@@ -280,13 +280,13 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                     {
                         ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
                     }
-                    ExcelHelper.ReleaseExcel(excel, wT, null, null);
+                    ExcelHelper.ReleaseExcel(excel, workbook, null, null);
                 }
             }
         }
 
         /// <summary>
-        /// Печать карточки внеплановой проверки.
+        /// Печать карточки плановой проверки.
         /// </summary>
         /// <param name="RevisionModel">
         /// The revision model.
@@ -439,8 +439,6 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
 
             const string dataFormat = "dd.MM.yyyy";
 
-            RangeListCollectionView scheduledList = dataCollection;
-
             try
             {
                 word = WordHelper.OpenWorkbook();
@@ -450,25 +448,25 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
 
                 // An empty list puts a space rather than "0" into the Planned field, while
                 // WithResult and WithElimination still show "0".
-                WordHelper.SetTemplate(doc, word, "Planned", scheduledList.Count != 0 ? scheduledList.Count.ToString() : " ");
+                WordHelper.SetTemplate(doc, word, "Planned", dataCollection.Count != 0 ? dataCollection.Count.ToString() : " ");
                 WordHelper.SetTemplate(doc, word, "StartDate", StartDate.HasValue ? string.Format(@"{0:" + dataFormat + "}", StartDate) : " ");
                 WordHelper.SetTemplate(doc, word, "EndDate", EndDate.HasValue ? string.Format(@"{0:" + dataFormat + "}", EndDate) : " ");
                 // The explicit == true would also accept a nullable flag, so only a true value
                 // counts.
-                WordHelper.SetTemplate(doc, word, "WithResult", scheduledList.OfType<RevisionScheduledView>().Count(x => x.HasResult == true).ToString());
+                WordHelper.SetTemplate(doc, word, "WithResult", dataCollection.OfType<RevisionScheduledView>().Count(x => x.HasResult == true).ToString());
                 // Counts rows with at least one eliminated violation, not the total number of
                 // violations.
-                WordHelper.SetTemplate(doc, word, "WithElimination", scheduledList.OfType<RevisionScheduledView>().Count(x => x.EliminatedViolationsCount > 0).ToString());
+                WordHelper.SetTemplate(doc, word, "WithElimination", dataCollection.OfType<RevisionScheduledView>().Count(x => x.EliminatedViolationsCount > 0).ToString());
 
                 Int32 rowNumber = 1;
                 Int32 tableNumber = 2;
                 Int32 j = 0;
 
-                for (Int32 i = 0; i < scheduledList.Count; i++)
+                for (Int32 i = 0; i < dataCollection.Count; i++)
                 {
                     // A non-RevisionScheduledView item becomes null, and the next property access
                     // throws inside the try.
-                    var item = scheduledList.GetItemAt(i) as RevisionScheduledView;
+                    var item = dataCollection.GetItemAt(i) as RevisionScheduledView;
 
                     // The template table already has one data row, so new rows are added only from
                     // the second item on.
@@ -532,9 +530,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
             // Excel
             Object excel = null;
             // Шаблон документа
-            Object wT = null;
+            Object workbook = null;
             // Рабочий лист
-            Object wBC = null;
+            Object sheet = null;
 
             Object previousReferenceStyle = null;
 
@@ -546,29 +544,28 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 previousReferenceStyle = ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle;
             }
 
-            wT = ExcelHelper.GetXlc(ReportTemplateConsts.RegisterRevisionScheduled, ref excel, true);
+            workbook = ExcelHelper.GetXlc(ReportTemplateConsts.RegisterRevisionScheduled, ref excel, true);
 
-            if (TemplatesType == "2" && wT == null)
+            if (TemplatesType == "2" && workbook == null)
             {
                 return;
             }
 
             try
             {
-                wBC = ExcelHelper.GetSheet(wT, 1);
+                sheet = ExcelHelper.GetSheet(workbook, 1);
 
                 // Null dates format as empty, so the title then reads "c  по ".
-                ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр плановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
-                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", Inspectoratename));
+                ExcelHelper.SetCell(sheet, 1, 1, string.Format("Реестр плановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
+                ExcelHelper.SetCell(sheet, 2, 1, string.Format("{0}", Inspectoratename));
 
-                RangeListCollectionView items = dataCollection;
 
-                var dataCollectionArray = new object[items.Count, columnCount];
+                var dataCollectionArray = new object[dataCollection.Count, columnCount];
 
-                for (var i = 0; i < items.Count; i++)
+                for (var i = 0; i < dataCollection.Count; i++)
                 {
                     // A non-RevisionScheduledView item becomes null, and the next line throws.
-                    var item = items.GetItemAt(i) as RevisionScheduledView;
+                    var item = dataCollection.GetItemAt(i) as RevisionScheduledView;
 
                     dataCollectionArray[i, 0] = i + 1;
                     dataCollectionArray[i, 1] = item.InspectorateCode;
@@ -612,12 +609,12 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 if (dataCollectionArray.Length > 0)
                 {
                     // First data row 8. With 5 items the range is rows 8 to 12.
-                    ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                    ExcelHelper.SetCellValues(sheet, firstRowNumber, 1, (dataCollection.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
                 }
 
                 // This runs even for an empty list, giving a range whose last row, 7, is above its
                 // first row, 8.
-                ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, false, true);
+                ExcelHelper.MakeTableAtRange(sheet, firstRowNumber, 1, (dataCollection.Count + firstRowNumber - 1), columnCount, false, true);
             }
             finally
             {
@@ -626,7 +623,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 {
                     ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
                 }
-                ExcelHelper.ReleaseExcel(excel, wT, null, null);
+                ExcelHelper.ReleaseExcel(excel, workbook, null, null);
             }
         }
 
@@ -639,7 +636,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
         /// <param name="RevisionResultModel">
         /// The revision result model.
         /// </param>
-        public static void PrintRevisionUnsheldued(Core.Data.Revision RevisionModel, RevisionResult RevisionResultModel)
+        public static void PrintRevisionUnscheduledCard(Core.Data.Revision RevisionModel, RevisionResult RevisionResultModel)
         {
             // Microsoft Word TemplateCards
             Object word = null;
@@ -697,9 +694,8 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
 
                 WordHelper.SetTemplate(doc, word, "Foundation", " ");
 
-                // The same rewording as the scheduled card, but with the literals written inline
-                // and the prefix "внеплановая".
-                WordHelper.SetTemplate(doc, word, "RevisionType", "внеплановая" + (RevisionModel.RevisionType != null ? " " + RevisionModel.RevisionType.Name.Replace("Выездная и документарная", "документарная выездная").ToLower() : string.Empty));
+                // The same rewording as the scheduled card, with the prefix "внеплановая".
+                WordHelper.SetTemplate(doc, word, "RevisionType", "внеплановая" + (RevisionModel.RevisionType != null ? " " + RevisionModel.RevisionType.Name.Replace(REVISION_TYPE_REPLACE_FROM, REVISION_TYPE_REPLACE_TO).ToLower() : string.Empty));
 
                 WordHelper.SetTemplate(doc, word, "Person", !string.IsNullOrEmpty(RevisionModel.PersonName) ? RevisionModel.PersonName : " ");
             }
@@ -809,9 +805,9 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
             // Excel
             Object excel = null;
             // Шаблон документа
-            Object wT = null;
+            Object workbook = null;
             // Рабочий лист
-            Object wBC = null;
+            Object sheet = null;
 
             Object previousReferenceStyle = null;
 
@@ -823,28 +819,27 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 previousReferenceStyle = ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle;
             }
 
-            wT = ExcelHelper.GetXlc(ReportTemplateConsts.RegisterRevisionUnscheduled, ref excel, true);
+            workbook = ExcelHelper.GetXlc(ReportTemplateConsts.RegisterRevisionUnscheduled, ref excel, true);
 
-            if (TemplatesType == "2" && wT == null)
+            if (TemplatesType == "2" && workbook == null)
             {
                 return;
             }
 
             try
             {
-                wBC = ExcelHelper.GetSheet(wT, 1);
+                sheet = ExcelHelper.GetSheet(workbook, 1);
 
-                ExcelHelper.SetCell(wBC, 1, 1, string.Format("Реестр внеплановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
-                ExcelHelper.SetCell(wBC, 2, 1, string.Format("{0}", Inspectoratename));
+                ExcelHelper.SetCell(sheet, 1, 1, string.Format("Реестр внеплановых проверок c {0:dd.MM.yyyy} по {1:dd.MM.yyyy}", StartDate, EndDate));
+                ExcelHelper.SetCell(sheet, 2, 1, string.Format("{0}", Inspectoratename));
 
-                RangeListCollectionView items = dataCollection;
 
-                var dataCollectionArray = new object[items.Count, columnCount];
+                var dataCollectionArray = new object[dataCollection.Count, columnCount];
 
-                for (var i = 0; i < items.Count; i++)
+                for (var i = 0; i < dataCollection.Count; i++)
                 {
                     // A non-RevisionUnscheduledView item becomes null and throws on the next line.
-                    var item = items.GetItemAt(i) as RevisionUnscheduledView;
+                    var item = dataCollection.GetItemAt(i) as RevisionUnscheduledView;
 
                     dataCollectionArray[i, 0] = i + 1;
                     dataCollectionArray[i, 1] = item.InspectorateCode;
@@ -885,10 +880,10 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 if (dataCollectionArray.Length > 0)
                 {
                     // With 4 items the range is rows 8 to 11, columns 1 to 34.
-                    ExcelHelper.SetCellValues(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
+                    ExcelHelper.SetCellValues(sheet, firstRowNumber, 1, (dataCollection.Count + firstRowNumber - 1), columnCount, dataCollectionArray);
                 }
 
-                ExcelHelper.MakeTableAtRange(wBC, firstRowNumber, 1, (items.Count + firstRowNumber - 1), columnCount, false, true);
+                ExcelHelper.MakeTableAtRange(sheet, firstRowNumber, 1, (dataCollection.Count + firstRowNumber - 1), columnCount, false, true);
             }
             finally
             {
@@ -897,7 +892,7 @@ namespace IS.DaldeNia.UI.Revision.ViewModels.Reports
                 {
                     ((Microsoft.Office.Interop.Excel.Application)excel).ReferenceStyle = (Microsoft.Office.Interop.Excel.XlReferenceStyle)previousReferenceStyle;
                 }
-                ExcelHelper.ReleaseExcel(excel, wT, null, null);
+                ExcelHelper.ReleaseExcel(excel, workbook, null, null);
             }
         }
 
