@@ -14,6 +14,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using IS.DaldeNia.DAL.Common;
     using IS.DaldeNia.DAL.Revision;
     using IS.DaldeNia.Platform.Core.Data;
+    using IS.DaldeNia.Platform.Core.Data.Consts;
     using IS.DaldeNia.Platform.Core.Data.Enum;
     using IS.DaldeNia.Platform.DAL.Common;
     using IS.DaldeNia.UI.Common.ViewModels;
@@ -26,7 +27,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using Xunit;
 
     /// <summary>
-    /// The scheduled and unscheduled inspection forms (J21-J27, J29) through their view models.
+    /// The scheduled and unscheduled inspection forms through their view models.
     /// </summary>
     [Collection("Database")]
     public class EditFormTests
@@ -75,7 +76,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J21_ScheduledWithoutPlanAndPersonIsRefusedWithAllMessagesInOneBox()
+        public void ScheduledWithoutPlanAndPersonIsRefusedWithAllMessagesInOneBox()
         {
             var viewModel = NewScheduled(true);
             Save(viewModel);
@@ -90,7 +91,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J21_FilledScheduledIsSavedShownInTheRegisterAndItsPlanRecalculated()
+        public void FilledScheduledIsSavedShownInTheRegisterAndItsPlanRecalculated()
         {
             var viewModel = FilledScheduled(2011);
             var plan = viewModel.RevisionPlan;
@@ -117,7 +118,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J22_UnscheduledHasItsOwnChecksThenIsSaved()
+        public void UnscheduledHasItsOwnChecksThenIsSaved()
         {
             var viewModel = NewUnscheduled(Person);
             viewModel.RevisionModel.Ogrn = null;
@@ -150,7 +151,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J23_AddViolationsSavesPartWayAndGoesOnAsAnEdit()
+        public void AddViolationsSavesPartWayAndGoesOnAsAnEdit()
         {
             var viewModel = FilledScheduled(2013);
             viewModel.RevisionModel.TermDays = null;
@@ -170,7 +171,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J24_PickedPersonFillsTheFieldsAndTheERPNameHasAbbreviationsExpanded()
+        public void PickedPersonFillsTheFieldsAndTheERPNameHasAbbreviationsExpanded()
         {
             _view.PersonForm.Result = new PersonView { Id = 3, Name = "ИП Сидоров С. С.", Inn = "770312345678", Ogrn = "304770000000003" };
             var viewModel = NewUnscheduled(true);
@@ -186,10 +187,10 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J25_AddressDialogIsTheFiasOneWhereTheInspectorateSetsIt()
+        public void AddressDialogIsTheFiasOneWhereTheInspectorateSetsIt()
         {
             Assert.False(NewScheduled(true).IsFias);
-            var option = new OptionDAO(_unitOfWork).Get(Current.Inspectorate_Id, "IsFiasClassifier");
+            var option = new OptionDAO(_unitOfWork).Get(Current.Inspectorate_Id, PlatformOptionTypeConst.IsFiasClassifier);
             option.ValueData = "1";
             _unitOfWork.SaveChanges();
             try
@@ -205,7 +206,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J26_ResultIsAddedAndDeletedButNotWhileItHasViolations()
+        public void ResultIsAddedAndDeletedButNotWhileItHasViolations()
         {
             var viewModel = FilledScheduled(2016);
             viewModel.SaveRevisionCommand.Execute(null);
@@ -237,7 +238,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J26_AnotherInspectoratesResultIsNotDeleted()
+        public void AnotherInspectoratesResultIsNotDeleted()
         {
             var viewModel = NewUnscheduled(Person);
             viewModel.AddDeleteResult();
@@ -249,7 +250,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J27_CancelledNeedsReasonsAndCannotGetAResult()
+        public void CancelledNeedsReasonsAndCannotGetAResult()
         {
             var viewModel = FilledScheduled(2014);
             viewModel.RevisionModel.IsCancelled = true;
@@ -297,7 +298,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J26_TheScheduledFormSavesItsResultTab()
+        public void TheScheduledFormSavesItsResultTab()
         {
             var viewModel = FilledScheduled(2017);
             AddResult(viewModel.SaveRevisionCommand, viewModel.AddDeleteResult);
@@ -310,7 +311,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J26_TickingADateWithTimeSavesTheDateItShows()
+        public void TickingADateWithTimeSavesTheDateItShows()
         {
             var viewModel = NewUnscheduled(Person);
             var revision = viewModel.RevisionModel;
@@ -337,7 +338,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J29_SentInspectionIsReadOnlyAndItsERPNumberIsChecked()
+        public void SentInspectionIsReadOnlyAndItsERPNumberIsChecked()
         {
             var viewModel = FilledScheduled(2015);
             Assert.True(viewModel.IsEnabled);

@@ -15,7 +15,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using Xunit;
 
     /// <summary>
-    /// The efficiency indicators (J35, J36) through their view model. Each test makes an
+    /// The efficiency indicators through their view model. Each test makes an
     /// inspectorate of its own, with a copy of the indicator rows, so its counts are its own.
     /// </summary>
     [Collection("Database")]
@@ -102,7 +102,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J35_IndicatorsOfTheInspectorateGroupedBySection_AndAllOnes()
+        public void IndicatorsOfTheInspectorateGroupedBySection_AndAllOnes()
         {
             var inspectorateId = NewInspectorate();
             var viewModel = Open(inspectorateId);
@@ -123,7 +123,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J36_RecalculatesFromInspectionsAndViolations_SavesAndShows()
+        public void RecalculatesFromInspectionsAndViolations_SavesAndShows()
         {
             var year = DateTime.Now.Year;
             var inspectorateId = NewInspectorate();
@@ -162,7 +162,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J36_WithoutScheduledInspectionsOrDecisions_AveragesAndSharesKeepTheirValues()
+        public void WithoutScheduledInspectionsOrDecisions_AveragesAndSharesKeepTheirValues()
         {
             var inspectorateId = NewInspectorate();
             Sql("UPDATE RevisionEfficiencyEstimation SET Value = '7' WHERE Inspectorate_Id = @p0", inspectorateId);

@@ -19,7 +19,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using Xunit;
 
     /// <summary>
-    /// The plan register (J1, J3-J5), the plan form (J2) and the plan picker (J9) through their view models.
+    /// The plan register, the plan form and the plan picker through their view models.
     /// </summary>
     [Collection("Database")]
     public class PlanTests
@@ -91,7 +91,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J1_ChoosingAnInspectorateListsItsPlans()
+        public void ChoosingAnInspectorateListsItsPlans()
         {
             var own = NewPlan(2101);
             var other = NewPlan(2101, null, Other);
@@ -108,7 +108,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J2_PlanWithoutControlAuthorityNameIsRefusedThenSavedOnceFilled()
+        public void PlanWithoutControlAuthorityNameIsRefusedThenSavedOnceFilled()
         {
             var viewModel = new RevisionPlanEditViewModel(ExecuteType.Add, null, _view);
             var plan = viewModel.Model;
@@ -129,7 +129,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J2_ApprovedPlanWithoutNumberAndBadOgrnIsRefusedWithEveryMessage()
+        public void ApprovedPlanWithoutNumberAndBadOgrnIsRefusedWithEveryMessage()
         {
             var viewModel = new RevisionPlanEditViewModel(ExecuteType.Add, null, _view);
             // The user's inspector was not found: the plan is still checked.
@@ -148,7 +148,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J2_SentPlanIsNotEditableAndItsCopyIsMarkedChangedInERP()
+        public void SentPlanIsNotEditableAndItsCopyIsMarkedChangedInERP()
         {
             var plan = NewPlan(2103, "77");
             plan.IsSended = true;
@@ -162,7 +162,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J2_ViewShowsThePlanFormReadOnlyAndEditLetsItBeEdited()
+        public void ViewShowsThePlanFormReadOnlyAndEditLetsItBeEdited()
         {
             var plan = NewPlan(2105);
             _unitOfWork.SaveChanges();
@@ -186,7 +186,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J3_OnlyAnEmptyPlanOfTheOwnInspectorateIsDeleted()
+        public void OnlyAnEmptyPlanOfTheOwnInspectorateIsDeleted()
         {
             var other = NewPlan(2104, null, Other);
             var withRevision = NewPlan(2104);
@@ -208,7 +208,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J4_PlanIsApprovedOnlyWithItsNumberAndNumberedInspections()
+        public void PlanIsApprovedOnlyWithItsNumberAndNumberedInspections()
         {
             var numberless = NewPlan(2105);
             var withNumberless = NewPlan(2105, "2105-1");
@@ -233,7 +233,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J5_ShowRevisionsHandsTheSelectedPlanToTheView()
+        public void ShowRevisionsHandsTheSelectedPlanToTheView()
         {
             var plan = NewPlan(2106, "2106-1");
             _unitOfWork.SaveChanges();
@@ -245,7 +245,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J9_PickerChoosesTheDoubleClickedPlan()
+        public void PickerChoosesTheDoubleClickedPlan()
         {
             var plan = NewPlan(2109, "2109-1");
             _unitOfWork.SaveChanges();

@@ -13,7 +13,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using Xunit;
 
     /// <summary>
-    /// Печать (J6, J7, J12-J15, J28): каждая команда пишет файл с данными с экрана.
+    /// Печать: каждая команда пишет файл с данными с экрана.
     /// </summary>
     public class PrintTests
     {

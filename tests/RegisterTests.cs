@@ -21,7 +21,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using Xunit;
 
     /// <summary>
-    /// The inspection registers and a person's inspections (J10, J11, J16-J20) through their view
+    /// The inspection registers and a person's inspections through their view
     /// models. Each test keeps to its own years, so the tests don't see each other's rows.
     /// </summary>
     [Collection("Database")]
@@ -94,7 +94,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J10_ScheduledRegisterShowsTheInspectionsOfTheInspectoratePeriodAndPlan()
+        public void ScheduledRegisterShowsTheInspectionsOfTheInspectoratePeriodAndPlan()
         {
             var plan = TestData.NewPlan(_unitOfWork, 2041);
             var inPlan = NewRevision(Main, new DateTime(2041, 3, 1), plan: plan);
@@ -117,7 +117,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J11_UnscheduledRegisterShowsTheInspectionsOfTheInspectorateAndPeriod()
+        public void UnscheduledRegisterShowsTheInspectionsOfTheInspectorateAndPeriod()
         {
             var own = NewRevision(Main, new DateTime(2042, 3, 1), isScheduled: false);
             var lastDay = NewRevision(Main, new DateTime(2042, 12, 31, 18, 0, 0), isScheduled: false);
@@ -136,7 +136,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J16_PersonTabsShowThePersonsScheduledAndUnscheduledInspections()
+        public void PersonTabsShowThePersonsScheduledAndUnscheduledInspections()
         {
             var scheduled = NewRevision(Main, new DateTime(2044, 3, 1));
             var unscheduled = NewRevision(Main, new DateTime(2044, 3, 1), isScheduled: false);
@@ -151,7 +151,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J17_AddEditAndShowOpenTheEditForms()
+        public void AddEditAndShowOpenTheEditForms()
         {
             var revision = NewRevision(Main, new DateTime(2045, 3, 1));
             var viewModel = Scheduled(2045, revision);
@@ -173,7 +173,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J18_AnOrdinaryInspectionIsDeleted()
+        public void AnOrdinaryInspectionIsDeleted()
         {
             var revision = NewRevision(Main, new DateTime(2046, 3, 1), isScheduled: false);
             var viewModel = Unscheduled(2046, revision);
@@ -184,7 +184,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J18_AnInspectionWithAResultOrOfAnotherInspectorateIsNotDeleted()
+        public void AnInspectionWithAResultOrOfAnotherInspectorateIsNotDeleted()
         {
             var withResult = NewRevision(Main, new DateTime(2047, 3, 1), hasResult: true);
             var other = NewRevision(Other, new DateTime(2047, 3, 1));
@@ -197,7 +197,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J19_CancellingAsksTheReasonsAndTheRowShowsItCancelled()
+        public void CancellingAsksTheReasonsAndTheRowShowsItCancelled()
         {
             var revision = NewRevision(Main, new DateTime(2048, 3, 1));
             var viewModel = Scheduled(2048, revision);
@@ -211,7 +211,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J19_CancellationWithoutReasonsIsNotSaved()
+        public void CancellationWithoutReasonsIsNotSaved()
         {
             var revision = NewRevision(Main, new DateTime(2049, 3, 1), isScheduled: false);
             var viewModel = Unscheduled(2049, revision);
@@ -222,7 +222,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J19_AnInspectionWithAResultOrOfAnotherInspectorateIsNotCancelled()
+        public void AnInspectionWithAResultOrOfAnotherInspectorateIsNotCancelled()
         {
             var withResult = NewRevision(Main, new DateTime(2050, 3, 1), hasResult: true);
             var other = NewRevision(Main, new DateTime(2050, 3, 1));
@@ -246,7 +246,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void J20_UnscheduledIsCreatedFromTheSelectedScheduledOne()
+        public void UnscheduledIsCreatedFromTheSelectedScheduledOne()
         {
             var revision = NewRevision(Main, new DateTime(2051, 3, 1));
             var viewModel = Scheduled(2051, revision);

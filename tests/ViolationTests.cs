@@ -18,7 +18,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
     using Xunit;
 
     /// <summary>
-    /// J30-J34: the violations of a result, the violation form, and the protocol and prescription
+    /// The violations of a result, the violation form, and the protocol and prescription
     /// drawn up from a violation, through their view models with fake views.
     /// </summary>
     [Collection("Database")]
