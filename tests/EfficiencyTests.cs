@@ -102,7 +102,7 @@ namespace IS.DaldeNia.UI.Revision.Tests
         }
 
         [Fact]
-        public void IndicatorsOfTheInspectorateGroupedBySection_AndAllOnes()
+        public void IndicatorsOfTheInspectorateGroupedBySection_AndOfTheMainOneForAll()
         {
             var inspectorateId = NewInspectorate();
             var viewModel = Open(inspectorateId);

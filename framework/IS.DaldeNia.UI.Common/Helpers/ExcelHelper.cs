@@ -38,7 +38,7 @@ namespace IS.DaldeNia.UI.Common.Helpers
             }
 
             var application = (Excel.Application)excel;
-            // Ячейки адресуются строкой и столбцом, как в A1.
+            // Ссылки на ячейки в стиле A1.
             application.ReferenceStyle = Excel.XlReferenceStyle.xlA1;
             return application.Workbooks.Add(path);
         }

@@ -74,10 +74,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCollection : List<RepositoryItem>
     {
-        public new void AddRange(RepositoryItem[] items)
-        {
-            base.AddRange(items);
-        }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -156,7 +152,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         private decimal _maxValue;
 
-        /// <summary>Upper bound of the value; 0 (with MinValue 0) means unbounded.</summary>
+        /// <summary>Upper bound of the value (the lower is 0); 0 means unbounded.</summary>
         public decimal MaxValue
         {
             get { return _maxValue; }
@@ -437,7 +433,7 @@ namespace DevExpress.XtraEditors.Controls
             return Count - 1;
         }
 
-        public new void AddRange(EditorButton[] buttons)
+        public void AddRange(EditorButton[] buttons)
         {
             base.AddRange(buttons);
             OnChanged();
@@ -491,9 +487,5 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>
     {
-        public new void AddRange(LookUpColumnInfo[] columns)
-        {
-            base.AddRange(columns);
-        }
     }
 }
